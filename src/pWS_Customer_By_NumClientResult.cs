@@ -1,0 +1,1809 @@
+namespace WcfDataLayer
+{
+    using System.Data.Linq;
+    using System.Data.Linq.Mapping;
+    using System.Runtime.Serialization;
+    using System;
+    using System.Data.Linq.Provider;
+    
+    
+    /// <summary>
+    /// Row shape for the customer-by-client-number procedure result, and also the WCF data contract
+    /// sent to callers. The contract sets no Name or Namespace, so its wire name is the class name
+    /// and its namespace is derived from the CLR namespace WcfDataLayer. Renaming the class or
+    /// moving it changes what existing clients expect. Members are written in ascending Order, from
+    /// 1 to 87. None sets IsRequired, so an element missing on deserialization leaves its field at
+    /// the type default. EmitDefaultValue is left on, so null members are still written out as nil
+    /// elements.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute()]
+    public class pWS_Customer_By_NumClientResult
+    {
+        
+        private System.Nullable<int> _cli_CodigoLoja;
+        
+        private System.Nullable<int> _cli_Codigo;
+        
+        private string _cli_IDCliente;
+        
+        private string _cli_Sobrenome;
+        
+        private string _cli_Nome;
+        
+        private System.Nullable<char> _cli_Ativo;
+        
+        private System.Nullable<System.DateTime> _cli_DataCadastramento;
+        
+        private string _cli_Telefone;
+        
+        private string _cli_Telefone2;
+        
+        private string _cli_Endereco;
+        
+        private System.Nullable<System.DateTime> _cli_DataUltimaVisita;
+        
+        private string _cli_CEP;
+        
+        private string _cli_Cidade;
+        
+        private System.Nullable<int> _cli_Pais;
+        
+        private string _pai_CodigoISO;
+        
+        private System.Nullable<System.DateTime> _cli_DataNascimento;
+        
+        private System.Nullable<char> _cli_Sexo;
+        
+        private string _cli_EMail;
+        
+        private System.Nullable<char> _cli_EstadoCivil;
+        
+        private string _cli_doorCode;
+        
+        private string _cli_doorBell;
+        
+        private string _cli_floor;
+        
+        private string _cli_PileDriver;
+        
+        private System.Nullable<int> _cli_IDExternal;
+        
+        private System.Nullable<int> _cli_Optins;
+        
+        private System.Nullable<char> _cli_Classificacao;
+        
+        private System.Nullable<int> _cli_CodigoEndProdMsgType;
+        
+        private System.Nullable<int> _cli_CodigoPromoMsgType;
+        
+        private System.Nullable<int> _cli_CodigoTicketMsgType;
+        
+        private System.Nullable<int> _cli_CodigoValidationState;
+        
+        private string _cli_Observacao;
+        
+        private System.Nullable<char> _cli_EnviarSMS;
+        
+        private System.Nullable<char> _cli_NaoEnviarEMail;
+        
+        private System.Nullable<char> _cli_Ranking;
+        
+        private string _cli_Complemento;
+        
+        private string _cli_UF;
+        
+        private System.Nullable<char> _cli_TipoCliente;
+        
+        private System.Nullable<decimal> _cli_ValorSaldoApagar;
+        
+        private System.Nullable<int> _cli_CodigoTitulo;
+        
+        private string _cli_DDD;
+        
+        private System.Nullable<int> _cli_CodigoB2BCliente;
+        
+        private System.Nullable<bool> _cli_InativoLoja;
+        
+        private System.Nullable<System.DateTime> _cli_DateOptin;
+        
+        private System.Nullable<int> _cli_OrigineOptin;
+        
+        private System.Nullable<int> _cli_CodigoEndProdMsgType1;
+        
+        private System.Nullable<int> _cli_CodigoPromoMsgType1;
+        
+        private System.Nullable<int> _cli_CodigoTicketMsgType1;
+        
+        private System.Nullable<int> _cli_CodigoValidationState1;
+        
+        private System.Nullable<bool> _cli_Phenix;
+        
+        private System.Nullable<System.DateTime> _cli_DateAPPB2C;
+        
+        private string _cli_CustomeridStripe;
+        
+        private string _cli_CodeAPPB2C;
+        
+        private System.Nullable<int> _cli_OrigineOptinEndProdMsg;
+        
+        private System.Nullable<System.DateTime> _cli_DateOptinEndProdMsg;
+        
+        private System.Nullable<int> _cli_OrigineOptinTicketMsg;
+        
+        private System.Nullable<System.DateTime> _cli_DateOptinTicketMsg;
+        
+        private System.Nullable<bool> _cli_BirthdateOptin;
+        
+        private System.Nullable<int> _cli_BirthdateOrigineOptin;
+        
+        private System.Nullable<System.DateTime> _cli_BirthdateDateOptin;
+        
+        private System.Nullable<System.DateTime> _cli_UpdateBaseDate;
+        
+        private System.Nullable<int> _cli_UpdateBaseOrigine;
+        
+        private string _cli_UpdateBaseUser;
+        
+        private System.Nullable<System.DateTime> _cli_DateBouncesEmail;
+        
+        private System.Nullable<char> _cli_ClienteFaturado;
+        
+        private string _cli_Bairro;
+        
+        private string _cli_NumeroVarChar;
+        
+        private string _loj_CodigoExterno;
+        
+        private string _CardIdLong;
+        
+        private string _CardIdShort;
+        
+        private string _CardIdFull;
+        
+        private System.DateTime _ExpiryDate;
+        
+        private string _ActivCard;
+        
+        private string _CustomerUniqueId_5Net;
+        
+        private System.Nullable<long> _CustomerUniqueId;
+        
+        private System.Nullable<long> _UniqueIdMELVATIA;
+        
+        private string _CustomerStoreId;
+        
+        private decimal _CreditRemainingAmount;
+        
+        private System.DateTime _CreditRemainingDate;
+        
+        private System.Nullable<System.DateTime> _DateLastChangeCard;
+        
+        private System.Nullable<System.DateTime> _CancelationCardDate;
+        
+        private System.Nullable<System.DateTime> _DateMELVATIASync;
+        
+        private System.DateTime _DateActivation;
+        
+        private char _TypeCard;
+        
+        private System.Nullable<int> _idshopAcquisition;
+        
+        private System.Nullable<int> _idcustomerAcquisition;
+        
+        private System.Nullable<double> _discountproduct;
+        
+        private System.Nullable<double> _discountservice;
+        
+        /// <summary>
+        /// LINQ to SQL needs this parameterless constructor to create one instance per result row.
+        /// DataContractSerializer does not run constructors when it deserializes, so defaults set
+        /// here or in field initializers would never reach copies rebuilt on the receiving side.
+        /// </summary>
+        public pWS_Customer_By_NumClientResult()
+        {
+        }
+        
+        /// <summary>
+        /// Each ColumnAttribute names its backing field through Storage, and LINQ to SQL writes
+        /// that field directly while it reads rows, without going through the setter. If a field is
+        /// renamed and its Storage string is not, building the mapping fails. No column Name is
+        /// given, so the result set must carry a column with exactly the property's name. Renaming
+        /// the property therefore breaks the column match and also changes the DataMember element
+        /// name on the wire.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoLoja", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public System.Nullable<int> cli_CodigoLoja
+        {
+            get
+            {
+                return this._cli_CodigoLoja;
+            }
+            set
+            {
+                // The class raises no change events, so this guard only skips rewriting an equal
+                // value. The same pattern appears in every setter below. For Nullable<T>, the
+                // lifted != treats two nulls as equal and treats null against any value as
+                // different. For strings it compares contents, not references.
+                if ((this._cli_CodigoLoja != value))
+                {
+                    this._cli_CodigoLoja = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Codigo", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public System.Nullable<int> cli_Codigo
+        {
+            get
+            {
+                return this._cli_Codigo;
+            }
+            set
+            {
+                if ((this._cli_Codigo != value))
+                {
+                    this._cli_Codigo = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// NVarChar holds Unicode. The VarChar columns, such as cli_Sobrenome, are stored in the
+        /// database code page, so characters outside that page are already replaced in storage
+        /// before any value reaches this class.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_IDCliente", DbType="NVarChar(50)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string cli_IDCliente
+        {
+            get
+            {
+                return this._cli_IDCliente;
+            }
+            set
+            {
+                if ((this._cli_IDCliente != value))
+                {
+                    this._cli_IDCliente = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Sobrenome", DbType="VarChar(100)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string cli_Sobrenome
+        {
+            get
+            {
+                return this._cli_Sobrenome;
+            }
+            set
+            {
+                if ((this._cli_Sobrenome != value))
+                {
+                    this._cli_Sobrenome = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Nome", DbType="VarChar(100)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string cli_Nome
+        {
+            get
+            {
+                return this._cli_Nome;
+            }
+            set
+            {
+                if ((this._cli_Nome != value))
+                {
+                    this._cli_Nome = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Char(1) maps to char?. A SQL NULL becomes a null Nullable&lt;char&gt;, while a stored
+        /// blank comes back as ' ', not as null. All the other Char(1) members typed char? behave
+        /// the same way.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Ativo", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public System.Nullable<char> cli_Ativo
+        {
+            get
+            {
+                return this._cli_Ativo;
+            }
+            set
+            {
+                if ((this._cli_Ativo != value))
+                {
+                    this._cli_Ativo = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Values read from a SQL datetime column have DateTimeKind.Unspecified.
+        /// DataContractSerializer writes such values without a time-zone offset, so the receiver
+        /// cannot tell which zone they were stored in. SQL datetime also rounds to steps of .000,
+        /// .003 or .007 seconds, so 10:00:00.001 is read back as 10:00:00.000. Every DateTime
+        /// member in this class behaves the same way.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DataCadastramento", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public System.Nullable<System.DateTime> cli_DataCadastramento
+        {
+            get
+            {
+                return this._cli_DataCadastramento;
+            }
+            set
+            {
+                if ((this._cli_DataCadastramento != value))
+                {
+                    this._cli_DataCadastramento = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Telefone", DbType="VarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string cli_Telefone
+        {
+            get
+            {
+                return this._cli_Telefone;
+            }
+            set
+            {
+                if ((this._cli_Telefone != value))
+                {
+                    this._cli_Telefone = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Telefone2", DbType="VarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public string cli_Telefone2
+        {
+            get
+            {
+                return this._cli_Telefone2;
+            }
+            set
+            {
+                if ((this._cli_Telefone2 != value))
+                {
+                    this._cli_Telefone2 = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Endereco", DbType="VarChar(100)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public string cli_Endereco
+        {
+            get
+            {
+                return this._cli_Endereco;
+            }
+            set
+            {
+                if ((this._cli_Endereco != value))
+                {
+                    this._cli_Endereco = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DataUltimaVisita", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public System.Nullable<System.DateTime> cli_DataUltimaVisita
+        {
+            get
+            {
+                return this._cli_DataUltimaVisita;
+            }
+            set
+            {
+                if ((this._cli_DataUltimaVisita != value))
+                {
+                    this._cli_DataUltimaVisita = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CEP", DbType="VarChar(20)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public string cli_CEP
+        {
+            get
+            {
+                return this._cli_CEP;
+            }
+            set
+            {
+                if ((this._cli_CEP != value))
+                {
+                    this._cli_CEP = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Cidade", DbType="VarChar(50)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        public string cli_Cidade
+        {
+            get
+            {
+                return this._cli_Cidade;
+            }
+            set
+            {
+                if ((this._cli_Cidade != value))
+                {
+                    this._cli_Cidade = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Pais", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=14)]
+        public System.Nullable<int> cli_Pais
+        {
+            get
+            {
+                return this._cli_Pais;
+            }
+            set
+            {
+                if ((this._cli_Pais != value))
+                {
+                    this._cli_Pais = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Char(2) is fixed width, so a shorter stored value comes back padded with a trailing
+        /// space; a one-letter value reads as two characters. Trim before comparing if the padding
+        /// matters.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_pai_CodigoISO", DbType="Char(2)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=15)]
+        public string pai_CodigoISO
+        {
+            get
+            {
+                return this._pai_CodigoISO;
+            }
+            set
+            {
+                if ((this._pai_CodigoISO != value))
+                {
+                    this._pai_CodigoISO = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DataNascimento", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=16)]
+        public System.Nullable<System.DateTime> cli_DataNascimento
+        {
+            get
+            {
+                return this._cli_DataNascimento;
+            }
+            set
+            {
+                if ((this._cli_DataNascimento != value))
+                {
+                    this._cli_DataNascimento = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Sexo", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=17)]
+        public System.Nullable<char> cli_Sexo
+        {
+            get
+            {
+                return this._cli_Sexo;
+            }
+            set
+            {
+                if ((this._cli_Sexo != value))
+                {
+                    this._cli_Sexo = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The length in DbType, 270 here, describes the column only. The setter accepts longer
+        /// strings, and they serialize unchanged; the same holds for every sized string member in
+        /// this class.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_EMail", DbType="NVarChar(270)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=18)]
+        public string cli_EMail
+        {
+            get
+            {
+                return this._cli_EMail;
+            }
+            set
+            {
+                if ((this._cli_EMail != value))
+                {
+                    this._cli_EMail = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_EstadoCivil", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=19)]
+        public System.Nullable<char> cli_EstadoCivil
+        {
+            get
+            {
+                return this._cli_EstadoCivil;
+            }
+            set
+            {
+                if ((this._cli_EstadoCivil != value))
+                {
+                    this._cli_EstadoCivil = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_doorCode", DbType="VarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=20)]
+        public string cli_doorCode
+        {
+            get
+            {
+                return this._cli_doorCode;
+            }
+            set
+            {
+                if ((this._cli_doorCode != value))
+                {
+                    this._cli_doorCode = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_doorBell", DbType="VarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=21)]
+        public string cli_doorBell
+        {
+            get
+            {
+                return this._cli_doorBell;
+            }
+            set
+            {
+                if ((this._cli_doorBell != value))
+                {
+                    this._cli_doorBell = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_floor", DbType="VarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=22)]
+        public string cli_floor
+        {
+            get
+            {
+                return this._cli_floor;
+            }
+            set
+            {
+                if ((this._cli_floor != value))
+                {
+                    this._cli_floor = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_PileDriver", DbType="VarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=23)]
+        public string cli_PileDriver
+        {
+            get
+            {
+                return this._cli_PileDriver;
+            }
+            set
+            {
+                if ((this._cli_PileDriver != value))
+                {
+                    this._cli_PileDriver = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_IDExternal", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=24)]
+        public System.Nullable<int> cli_IDExternal
+        {
+            get
+            {
+                return this._cli_IDExternal;
+            }
+            set
+            {
+                if ((this._cli_IDExternal != value))
+                {
+                    this._cli_IDExternal = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Optins", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=25)]
+        public System.Nullable<int> cli_Optins
+        {
+            get
+            {
+                return this._cli_Optins;
+            }
+            set
+            {
+                if ((this._cli_Optins != value))
+                {
+                    this._cli_Optins = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Classificacao", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=26)]
+        public System.Nullable<char> cli_Classificacao
+        {
+            get
+            {
+                return this._cli_Classificacao;
+            }
+            set
+            {
+                if ((this._cli_Classificacao != value))
+                {
+                    this._cli_Classificacao = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoEndProdMsgType", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=27)]
+        public System.Nullable<int> cli_CodigoEndProdMsgType
+        {
+            get
+            {
+                return this._cli_CodigoEndProdMsgType;
+            }
+            set
+            {
+                if ((this._cli_CodigoEndProdMsgType != value))
+                {
+                    this._cli_CodigoEndProdMsgType = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoPromoMsgType", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=28)]
+        public System.Nullable<int> cli_CodigoPromoMsgType
+        {
+            get
+            {
+                return this._cli_CodigoPromoMsgType;
+            }
+            set
+            {
+                if ((this._cli_CodigoPromoMsgType != value))
+                {
+                    this._cli_CodigoPromoMsgType = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoTicketMsgType", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=29)]
+        public System.Nullable<int> cli_CodigoTicketMsgType
+        {
+            get
+            {
+                return this._cli_CodigoTicketMsgType;
+            }
+            set
+            {
+                if ((this._cli_CodigoTicketMsgType != value))
+                {
+                    this._cli_CodigoTicketMsgType = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoValidationState", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=30)]
+        public System.Nullable<int> cli_CodigoValidationState
+        {
+            get
+            {
+                return this._cli_CodigoValidationState;
+            }
+            set
+            {
+                if ((this._cli_CodigoValidationState != value))
+                {
+                    this._cli_CodigoValidationState = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Observacao", DbType="NVarChar(300)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=31)]
+        public string cli_Observacao
+        {
+            get
+            {
+                return this._cli_Observacao;
+            }
+            set
+            {
+                if ((this._cli_Observacao != value))
+                {
+                    this._cli_Observacao = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_EnviarSMS", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=32)]
+        public System.Nullable<char> cli_EnviarSMS
+        {
+            get
+            {
+                return this._cli_EnviarSMS;
+            }
+            set
+            {
+                if ((this._cli_EnviarSMS != value))
+                {
+                    this._cli_EnviarSMS = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_NaoEnviarEMail", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=33)]
+        public System.Nullable<char> cli_NaoEnviarEMail
+        {
+            get
+            {
+                return this._cli_NaoEnviarEMail;
+            }
+            set
+            {
+                if ((this._cli_NaoEnviarEMail != value))
+                {
+                    this._cli_NaoEnviarEMail = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Ranking", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=34)]
+        public System.Nullable<char> cli_Ranking
+        {
+            get
+            {
+                return this._cli_Ranking;
+            }
+            set
+            {
+                if ((this._cli_Ranking != value))
+                {
+                    this._cli_Ranking = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Complemento", DbType="VarChar(50)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=35)]
+        public string cli_Complemento
+        {
+            get
+            {
+                return this._cli_Complemento;
+            }
+            set
+            {
+                if ((this._cli_Complemento != value))
+                {
+                    this._cli_Complemento = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Fixed-width Char(2), padded in the same way as pai_CodigoISO.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_UF", DbType="Char(2)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=36)]
+        public string cli_UF
+        {
+            get
+            {
+                return this._cli_UF;
+            }
+            set
+            {
+                if ((this._cli_UF != value))
+                {
+                    this._cli_UF = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_TipoCliente", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=37)]
+        public System.Nullable<char> cli_TipoCliente
+        {
+            get
+            {
+                return this._cli_TipoCliente;
+            }
+            set
+            {
+                if ((this._cli_TipoCliente != value))
+                {
+                    this._cli_TipoCliente = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Nullable money. Null means the procedure returned NULL, which stays distinct from 0m;
+        /// SQL money limits values to four decimal places.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_ValorSaldoApagar", DbType="Money")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=38)]
+        public System.Nullable<decimal> cli_ValorSaldoApagar
+        {
+            get
+            {
+                return this._cli_ValorSaldoApagar;
+            }
+            set
+            {
+                if ((this._cli_ValorSaldoApagar != value))
+                {
+                    this._cli_ValorSaldoApagar = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoTitulo", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=39)]
+        public System.Nullable<int> cli_CodigoTitulo
+        {
+            get
+            {
+                return this._cli_CodigoTitulo;
+            }
+            set
+            {
+                if ((this._cli_CodigoTitulo != value))
+                {
+                    this._cli_CodigoTitulo = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DDD", DbType="VarChar(5)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=40)]
+        public string cli_DDD
+        {
+            get
+            {
+                return this._cli_DDD;
+            }
+            set
+            {
+                if ((this._cli_DDD != value))
+                {
+                    this._cli_DDD = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoB2BCliente", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=41)]
+        public System.Nullable<int> cli_CodigoB2BCliente
+        {
+            get
+            {
+                return this._cli_CodigoB2BCliente;
+            }
+            set
+            {
+                if ((this._cli_CodigoB2BCliente != value))
+                {
+                    this._cli_CodigoB2BCliente = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Bit maps to bool?. Null means the column was NULL, which is kept distinct from false;
+        /// callers that treat null as false must do so explicitly.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_InativoLoja", DbType="Bit")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=42)]
+        public System.Nullable<bool> cli_InativoLoja
+        {
+            get
+            {
+                return this._cli_InativoLoja;
+            }
+            set
+            {
+                if ((this._cli_InativoLoja != value))
+                {
+                    this._cli_InativoLoja = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DateOptin", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=43)]
+        public System.Nullable<System.DateTime> cli_DateOptin
+        {
+            get
+            {
+                return this._cli_DateOptin;
+            }
+            set
+            {
+                if ((this._cli_DateOptin != value))
+                {
+                    this._cli_DateOptin = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_OrigineOptin", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=44)]
+        public System.Nullable<int> cli_OrigineOptin
+        {
+            get
+            {
+                return this._cli_OrigineOptin;
+            }
+            set
+            {
+                if ((this._cli_OrigineOptin != value))
+                {
+                    this._cli_OrigineOptin = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// This member is separate from cli_CodigoEndProdMsgType at Order 27. The result set must
+        /// expose a column whose name ends in the trailing 1, and both values go out as separate
+        /// elements. The Promo, Ticket and ValidationState members that follow pair up with their
+        /// Order 28 to 30 counterparts in the same way.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoEndProdMsgType1", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=45)]
+        public System.Nullable<int> cli_CodigoEndProdMsgType1
+        {
+            get
+            {
+                return this._cli_CodigoEndProdMsgType1;
+            }
+            set
+            {
+                if ((this._cli_CodigoEndProdMsgType1 != value))
+                {
+                    this._cli_CodigoEndProdMsgType1 = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoPromoMsgType1", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=46)]
+        public System.Nullable<int> cli_CodigoPromoMsgType1
+        {
+            get
+            {
+                return this._cli_CodigoPromoMsgType1;
+            }
+            set
+            {
+                if ((this._cli_CodigoPromoMsgType1 != value))
+                {
+                    this._cli_CodigoPromoMsgType1 = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoTicketMsgType1", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=47)]
+        public System.Nullable<int> cli_CodigoTicketMsgType1
+        {
+            get
+            {
+                return this._cli_CodigoTicketMsgType1;
+            }
+            set
+            {
+                if ((this._cli_CodigoTicketMsgType1 != value))
+                {
+                    this._cli_CodigoTicketMsgType1 = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodigoValidationState1", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=48)]
+        public System.Nullable<int> cli_CodigoValidationState1
+        {
+            get
+            {
+                return this._cli_CodigoValidationState1;
+            }
+            set
+            {
+                if ((this._cli_CodigoValidationState1 != value))
+                {
+                    this._cli_CodigoValidationState1 = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Phenix", DbType="Bit")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=49)]
+        public System.Nullable<bool> cli_Phenix
+        {
+            get
+            {
+                return this._cli_Phenix;
+            }
+            set
+            {
+                if ((this._cli_Phenix != value))
+                {
+                    this._cli_Phenix = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Nullable DateTime. Null means no stored value and is serialized as a nil element, not as
+        /// DateTime.MinValue.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DateAPPB2C", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=50)]
+        public System.Nullable<System.DateTime> cli_DateAPPB2C
+        {
+            get
+            {
+                return this._cli_DateAPPB2C;
+            }
+            set
+            {
+                if ((this._cli_DateAPPB2C != value))
+                {
+                    this._cli_DateAPPB2C = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CustomeridStripe", DbType="NVarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=51)]
+        public string cli_CustomeridStripe
+        {
+            get
+            {
+                return this._cli_CustomeridStripe;
+            }
+            set
+            {
+                if ((this._cli_CustomeridStripe != value))
+                {
+                    this._cli_CustomeridStripe = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_CodeAPPB2C", DbType="NVarChar(25)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=52)]
+        public string cli_CodeAPPB2C
+        {
+            get
+            {
+                return this._cli_CodeAPPB2C;
+            }
+            set
+            {
+                if ((this._cli_CodeAPPB2C != value))
+                {
+                    this._cli_CodeAPPB2C = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_OrigineOptinEndProdMsg", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=53)]
+        public System.Nullable<int> cli_OrigineOptinEndProdMsg
+        {
+            get
+            {
+                return this._cli_OrigineOptinEndProdMsg;
+            }
+            set
+            {
+                if ((this._cli_OrigineOptinEndProdMsg != value))
+                {
+                    this._cli_OrigineOptinEndProdMsg = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DateOptinEndProdMsg", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=54)]
+        public System.Nullable<System.DateTime> cli_DateOptinEndProdMsg
+        {
+            get
+            {
+                return this._cli_DateOptinEndProdMsg;
+            }
+            set
+            {
+                if ((this._cli_DateOptinEndProdMsg != value))
+                {
+                    this._cli_DateOptinEndProdMsg = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_OrigineOptinTicketMsg", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=55)]
+        public System.Nullable<int> cli_OrigineOptinTicketMsg
+        {
+            get
+            {
+                return this._cli_OrigineOptinTicketMsg;
+            }
+            set
+            {
+                if ((this._cli_OrigineOptinTicketMsg != value))
+                {
+                    this._cli_OrigineOptinTicketMsg = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DateOptinTicketMsg", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=56)]
+        public System.Nullable<System.DateTime> cli_DateOptinTicketMsg
+        {
+            get
+            {
+                return this._cli_DateOptinTicketMsg;
+            }
+            set
+            {
+                if ((this._cli_DateOptinTicketMsg != value))
+                {
+                    this._cli_DateOptinTicketMsg = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_BirthdateOptin", DbType="Bit")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=57)]
+        public System.Nullable<bool> cli_BirthdateOptin
+        {
+            get
+            {
+                return this._cli_BirthdateOptin;
+            }
+            set
+            {
+                if ((this._cli_BirthdateOptin != value))
+                {
+                    this._cli_BirthdateOptin = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_BirthdateOrigineOptin", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=58)]
+        public System.Nullable<int> cli_BirthdateOrigineOptin
+        {
+            get
+            {
+                return this._cli_BirthdateOrigineOptin;
+            }
+            set
+            {
+                if ((this._cli_BirthdateOrigineOptin != value))
+                {
+                    this._cli_BirthdateOrigineOptin = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_BirthdateDateOptin", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=59)]
+        public System.Nullable<System.DateTime> cli_BirthdateDateOptin
+        {
+            get
+            {
+                return this._cli_BirthdateDateOptin;
+            }
+            set
+            {
+                if ((this._cli_BirthdateDateOptin != value))
+                {
+                    this._cli_BirthdateDateOptin = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_UpdateBaseDate", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=60)]
+        public System.Nullable<System.DateTime> cli_UpdateBaseDate
+        {
+            get
+            {
+                return this._cli_UpdateBaseDate;
+            }
+            set
+            {
+                if ((this._cli_UpdateBaseDate != value))
+                {
+                    this._cli_UpdateBaseDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_UpdateBaseOrigine", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=61)]
+        public System.Nullable<int> cli_UpdateBaseOrigine
+        {
+            get
+            {
+                return this._cli_UpdateBaseOrigine;
+            }
+            set
+            {
+                if ((this._cli_UpdateBaseOrigine != value))
+                {
+                    this._cli_UpdateBaseOrigine = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_UpdateBaseUser", DbType="NVarChar(20)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=62)]
+        public string cli_UpdateBaseUser
+        {
+            get
+            {
+                return this._cli_UpdateBaseUser;
+            }
+            set
+            {
+                if ((this._cli_UpdateBaseUser != value))
+                {
+                    this._cli_UpdateBaseUser = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_DateBouncesEmail", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=63)]
+        public System.Nullable<System.DateTime> cli_DateBouncesEmail
+        {
+            get
+            {
+                return this._cli_DateBouncesEmail;
+            }
+            set
+            {
+                if ((this._cli_DateBouncesEmail != value))
+                {
+                    this._cli_DateBouncesEmail = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_ClienteFaturado", DbType="Char(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=64)]
+        public System.Nullable<char> cli_ClienteFaturado
+        {
+            get
+            {
+                return this._cli_ClienteFaturado;
+            }
+            set
+            {
+                if ((this._cli_ClienteFaturado != value))
+                {
+                    this._cli_ClienteFaturado = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_Bairro", DbType="VarChar(50)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=65)]
+        public string cli_Bairro
+        {
+            get
+            {
+                return this._cli_Bairro;
+            }
+            set
+            {
+                if ((this._cli_Bairro != value))
+                {
+                    this._cli_Bairro = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_cli_NumeroVarChar", DbType="NVarChar(10)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=66)]
+        public string cli_NumeroVarChar
+        {
+            get
+            {
+                return this._cli_NumeroVarChar;
+            }
+            set
+            {
+                if ((this._cli_NumeroVarChar != value))
+                {
+                    this._cli_NumeroVarChar = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_loj_CodigoExterno", DbType="VarChar(20)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=67)]
+        public string loj_CodigoExterno
+        {
+            get
+            {
+                return this._loj_CodigoExterno;
+            }
+            set
+            {
+                if ((this._loj_CodigoExterno != value))
+                {
+                    this._loj_CodigoExterno = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The three card identifiers have different declared widths of 12, 9 and 20 characters.
+        /// Only CardIdFull is mapped NOT NULL, so CardIdLong and CardIdShort may come back null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CardIdLong", DbType="NVarChar(12)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=68)]
+        public string CardIdLong
+        {
+            get
+            {
+                return this._CardIdLong;
+            }
+            set
+            {
+                if ((this._CardIdLong != value))
+                {
+                    this._CardIdLong = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CardIdShort", DbType="NVarChar(9)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=69)]
+        public string CardIdShort
+        {
+            get
+            {
+                return this._CardIdShort;
+            }
+            set
+            {
+                if ((this._CardIdShort != value))
+                {
+                    this._CardIdShort = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// CanBeNull=false records the column as NOT NULL in the mapping only. The C# string can
+        /// still be assigned null, and neither the getter nor the setter checks for it.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CardIdFull", DbType="NVarChar(20) NOT NULL", CanBeNull=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=70)]
+        public string CardIdFull
+        {
+            get
+            {
+                return this._CardIdFull;
+            }
+            set
+            {
+                if ((this._CardIdFull != value))
+                {
+                    this._CardIdFull = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// This is one of five members typed as a non-nullable value, together with
+        /// CreditRemainingAmount, CreditRemainingDate, DateActivation and TypeCard. If the
+        /// procedure returns NULL for any of them, LINQ to SQL throws while materializing the row
+        /// and yields no default. An instance built by hand and never assigned keeps
+        /// DateTime.MinValue, year 1, which lies below the SQL datetime lower bound of 1753-01-01.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpiryDate", DbType="DateTime NOT NULL")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=71)]
+        public System.DateTime ExpiryDate
+        {
+            get
+            {
+                return this._ExpiryDate;
+            }
+            set
+            {
+                if ((this._ExpiryDate != value))
+                {
+                    this._ExpiryDate = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Unlike the Char(1) members in this class, this VarChar(1) column maps to string. Callers
+        /// therefore compare it against one-character strings, not char literals, and must allow
+        /// for null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActivCard", DbType="VarChar(1)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=72)]
+        public string ActivCard
+        {
+            get
+            {
+                return this._ActivCard;
+            }
+            set
+            {
+                if ((this._ActivCard != value))
+                {
+                    this._ActivCard = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Mapped NOT NULL with CanBeNull=false, like CardIdFull, while CustomerUniqueId below is a
+        /// separate nullable BigInt column. This class does no conversion between the two.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerUniqueId_5Net", DbType="NVarChar(20) NOT NULL", CanBeNull=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=73)]
+        public string CustomerUniqueId_5Net
+        {
+            get
+            {
+                return this._CustomerUniqueId_5Net;
+            }
+            set
+            {
+                if ((this._CustomerUniqueId_5Net != value))
+                {
+                    this._CustomerUniqueId_5Net = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// BigInt maps to long, covering the full signed 64-bit range. Values above int.MaxValue,
+        /// 2,147,483,647, fit here without truncation.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerUniqueId", DbType="BigInt")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=74)]
+        public System.Nullable<long> CustomerUniqueId
+        {
+            get
+            {
+                return this._CustomerUniqueId;
+            }
+            set
+            {
+                if ((this._CustomerUniqueId != value))
+                {
+                    this._CustomerUniqueId = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueIdMELVATIA", DbType="BigInt")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=75)]
+        public System.Nullable<long> UniqueIdMELVATIA
+        {
+            get
+            {
+                return this._UniqueIdMELVATIA;
+            }
+            set
+            {
+                if ((this._UniqueIdMELVATIA != value))
+                {
+                    this._UniqueIdMELVATIA = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerStoreId", DbType="NVarChar(50)")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=76)]
+        public string CustomerStoreId
+        {
+            get
+            {
+                return this._CustomerStoreId;
+            }
+            set
+            {
+                if ((this._CustomerStoreId != value))
+                {
+                    this._CustomerStoreId = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Money maps to decimal without loss, because SQL money keeps four decimal places; a
+        /// stored 12.3456 arrives as 12.3456m. The member is mapped NOT NULL, so an instance that
+        /// was never filled reports 0m, and on the wire that cannot be told apart from a stored
+        /// zero.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreditRemainingAmount", DbType="Money NOT NULL")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=77)]
+        public decimal CreditRemainingAmount
+        {
+            get
+            {
+                return this._CreditRemainingAmount;
+            }
+            set
+            {
+                if ((this._CreditRemainingAmount != value))
+                {
+                    this._CreditRemainingAmount = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Mapped NOT NULL, like ExpiryDate. A NULL from the procedure stops materialization of the
+        /// row with an exception, and an unfilled instance holds DateTime.MinValue.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreditRemainingDate", DbType="DateTime NOT NULL")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=78)]
+        public System.DateTime CreditRemainingDate
+        {
+            get
+            {
+                return this._CreditRemainingDate;
+            }
+            set
+            {
+                if ((this._CreditRemainingDate != value))
+                {
+                    this._CreditRemainingDate = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Nullable, unlike ExpiryDate and DateActivation. Null here means the column was NULL, not
+        /// the earliest possible date.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateLastChangeCard", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=79)]
+        public System.Nullable<System.DateTime> DateLastChangeCard
+        {
+            get
+            {
+                return this._DateLastChangeCard;
+            }
+            set
+            {
+                if ((this._DateLastChangeCard != value))
+                {
+                    this._DateLastChangeCard = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CancelationCardDate", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=80)]
+        public System.Nullable<System.DateTime> CancelationCardDate
+        {
+            get
+            {
+                return this._CancelationCardDate;
+            }
+            set
+            {
+                if ((this._CancelationCardDate != value))
+                {
+                    this._CancelationCardDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateMELVATIASync", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=81)]
+        public System.Nullable<System.DateTime> DateMELVATIASync
+        {
+            get
+            {
+                return this._DateMELVATIASync;
+            }
+            set
+            {
+                if ((this._DateMELVATIASync != value))
+                {
+                    this._DateMELVATIASync = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Mapped NOT NULL, like ExpiryDate. An unfilled instance reports DateTime.MinValue, which
+        /// cannot be stored back into a SQL datetime column.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateActivation", DbType="DateTime NOT NULL")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=82)]
+        public System.DateTime DateActivation
+        {
+            get
+            {
+                return this._DateActivation;
+            }
+            set
+            {
+                if ((this._DateActivation != value))
+                {
+                    this._DateActivation = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Char(1) NOT NULL maps to a plain char rather than char?. If left unset it holds '\0',
+        /// which is serialized like any other character. A NULL from the procedure throws during
+        /// materialization instead of arriving here.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeCard", DbType="Char(1) NOT NULL")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=83)]
+        public char TypeCard
+        {
+            get
+            {
+                return this._TypeCard;
+            }
+            set
+            {
+                if ((this._TypeCard != value))
+                {
+                    this._TypeCard = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// XML element names are case-sensitive. Recasing this lowercase name changes the
+        /// DataMember element on the wire, even though the name reads the same.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idshopAcquisition", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=84)]
+        public System.Nullable<int> idshopAcquisition
+        {
+            get
+            {
+                return this._idshopAcquisition;
+            }
+            set
+            {
+                if ((this._idshopAcquisition != value))
+                {
+                    this._idshopAcquisition = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_idcustomerAcquisition", DbType="Int")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=85)]
+        public System.Nullable<int> idcustomerAcquisition
+        {
+            get
+            {
+                return this._idcustomerAcquisition;
+            }
+            set
+            {
+                if ((this._idcustomerAcquisition != value))
+                {
+                    this._idcustomerAcquisition = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Float maps to double, a binary type, so a stored 0.1 is not held exactly; compare with a
+        /// tolerance rather than ==. In the setter, NaN != NaN is true, so assigning NaN always
+        /// rewrites the field.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_discountproduct", DbType="Float")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=86)]
+        public System.Nullable<double> discountproduct
+        {
+            get
+            {
+                return this._discountproduct;
+            }
+            set
+            {
+                if ((this._discountproduct != value))
+                {
+                    this._discountproduct = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Order 87 is the highest in the contract. A new member appended after it should take 88
+        /// or above, so the positions of existing elements stay unchanged for current clients.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_discountservice", DbType="Float")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order=87)]
+        public System.Nullable<double> discountservice
+        {
+            get
+            {
+                return this._discountservice;
+            }
+            set
+            {
+                if ((this._discountservice != value))
+                {
+                    this._discountservice = value;
+                }
+            }
+        }
+    }
+}
