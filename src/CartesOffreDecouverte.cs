@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using _taltaTiaUtil;
-using _taltaTiaUtil.Exceptions;
 using System.ComponentModel;
 
 using _taltatiaEntities;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
-using _taltaTia;
 
 namespace WcfDataLayer
 {

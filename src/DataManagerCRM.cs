@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using _5NetUtil;
-using _5netEntities;
+using _taltaTiaUtil;
+using _taltatiaEntities;
 
 namespace WcfDataLayer
 {

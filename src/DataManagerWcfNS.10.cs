@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using _taltatiaEntities.Utils;
 using _taltaTiaUtil;
 using _taltatiaEntities;
 using System.Globalization;

@@ -1,5 +1,5 @@
-using _5netEntities;
-using _5NetUtil;
+using _taltatiaEntities;
+using _taltaTiaUtil;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -31,7 +31,7 @@ namespace WcfDataLayer
         /// prc_Codigo arrive next to each other. If a code shows up again after another one, it
         /// starts a second, separate promotion.
         /// </summary>
-        public List<_5netEntities.NTPROMOTIONS> GetPromotions(NTLog log)
+        public List<_taltatiaEntities.NTPROMOTIONS> GetPromotions(NTLog log)
         {
             // Zero means no command timeout, so a slow procedure blocks this call instead of
             // failing.
@@ -42,15 +42,15 @@ namespace WcfDataLayer
                 List<pWS_GetPromotionsResult> pResp = dc.pWS_GetPromotions().ToList();
 
                 //déclarations du type a retourner
-                List<_5netEntities.NTPROMOTIONS> Promos = new List<_5netEntities.NTPROMOTIONS>();
+                List<_taltatiaEntities.NTPROMOTIONS> Promos = new List<_taltatiaEntities.NTPROMOTIONS>();
 
                 // Zero marks "no promotion read yet". This assumes real promotion codes are
                 // positive, otherwise the first promotion would be treated as a repeat of the
                 // starting state.
                 int idProm = 0;
                 NTPROMOTIONS promo = new NTPROMOTIONS();
-                promo.SHOPSASSOCIATED = new List<_5netEntities.NTSHOP>();
-                promo.PROMOTIONDETAILS = new List<_5netEntities.NTPROMOTIONDETAILS>();
+                promo.SHOPSASSOCIATED = new List<_taltatiaEntities.NTSHOP>();
+                promo.PROMOTIONDETAILS = new List<_taltatiaEntities.NTPROMOTIONDETAILS>();
 
                 // A promotion is only completed, with its details fetched and added to Promos,
                 // when a row with a different code arrives.
@@ -89,8 +89,8 @@ namespace WcfDataLayer
                             // referenced from Promos, and reusing it would change the promotion
                             // just added.
                             promo = new NTPROMOTIONS();
-                            promo.SHOPSASSOCIATED = new List<_5netEntities.NTSHOP>();
-                            promo.PROMOTIONDETAILS = new List<_5netEntities.NTPROMOTIONDETAILS>();
+                            promo.SHOPSASSOCIATED = new List<_taltatiaEntities.NTSHOP>();
+                            promo.PROMOTIONDETAILS = new List<_taltatiaEntities.NTPROMOTIONDETAILS>();
                         }
 
                         //lecture des données de la promo courrante

@@ -6,9 +6,9 @@ using DataLinqDataContext = WcfDataLayer.DataWCFDataContext;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
-using _5NetUtil;
-using _5netEntities;
-using _5netEntities.Comodity;
+using _taltaTiaUtil;
+using _taltatiaEntities;
+using _taltatiaEntities.Comodity;
 
 
 namespace WcfDataLayer

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
-using _5netEntities;
-using _5netEntitiesAPI5net;
-using _5netEntities.Extensions;
-using _5NetUtil;
-using _5NetUtil.Searches;
+using _taltatiaEntities;
+using _taltatiaEntitiesAPI5net;
+using _taltaTiaUtil;
+using _taltaTiaUtil.Searches;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using System.Data;
@@ -66,7 +65,7 @@ namespace WcfDataLayer
                     ct.lastname = customerResult.name;
                     ct.active = customerResult.cli_Ativo;
 
-                    ct.address = new _5netEntities.address();
+                    ct.address = new _taltatiaEntities.address();
                     ct.address.street = customerResult.cli_Endereco;
                     ct.address.additional_information = customerResult.cli_Complemento;
                     ct.address.street_number = customerResult.cli_NumeroVarChar;
@@ -77,7 +76,7 @@ namespace WcfDataLayer
 
                     // idprivilege is also set further down from the same column. The subscription
                     // query below depends on this value.
-                    ct.idprivilege = customerResult.CustomerUniqueId_5Net;
+                    ct.idprivilege = customerResult.CustomerUniqueId_taltaTia;
 
                     ct.country = customerResult.cli_Pais;
                     ct.customerB2Bid = customerResult.cli_CodigoB2BCliente;
@@ -119,7 +118,7 @@ namespace WcfDataLayer
                     ct.type_ticket = customerResult.cli_CodigoTicketMsgType;
                     ct.type_msg_garment = customerResult.cli_CodigoEndProdMsgType;
                     ct.idfiscal = customerResult.cli_CPFCNPJ;
-                    ct.idprivilege = customerResult.CustomerUniqueId_5Net;
+                    ct.idprivilege = customerResult.CustomerUniqueId_taltaTia;
 
                     // The subscription list is always non-null, so callers get an empty list when
                     // there is no card or no package.

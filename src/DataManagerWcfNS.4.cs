@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
-using _5netEntities;
-using _5NetUtil;
+using _taltatiaEntities;
+using _taltaTiaUtil;
 using System.Data.SqlClient;
-using WcfDataLayer.CustomEntities;
-using WcfDataLayer.Converter;
 
 namespace WcfDataLayer
 {

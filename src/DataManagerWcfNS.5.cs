@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using _5netEntities;
-using NetUtil;
+using _taltatiaEntities;
 
 namespace WcfDataLayer
 {
@@ -11,10 +10,8 @@ namespace WcfDataLayer
     /// field, while GetListShopsActive opens its own context from the connection string it is
     /// given.
     /// </summary>
-    public sealed class DataManagerWcfNS
+    public sealed partial class DataManagerWcfNS
     {
-        DataWCFDataContext dc;
-
         /// <summary>
         /// Returns null when the procedure yields no row. Otherwise it maps the first row and
         /// attaches the customer's cover barcodes, looked up by both the internal and the external

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using _5netEntities;
+using _taltatiaEntities;
 
 using System.Data.Linq;
 
@@ -28,8 +28,8 @@ namespace WcfDataLayer
             string remisename = "";
             List<NTTICKETWS> listes = new List<NTTICKETWS>();
             NTTICKETWS ntg = new NTTICKETWS();
-            ntg.DETAILSTICKET = new List<_5netEntities.NTTICKETDETAILSWS>();
-            ntg.PAYMENTSTICKET = new List<_5netEntities.NTTICKETPAYMENTSWS>();
+            ntg.DETAILSTICKET = new List<_taltatiaEntities.NTTICKETDETAILSWS>();
+            ntg.PAYMENTSTICKET = new List<_taltatiaEntities.NTTICKETPAYMENTSWS>();
             List<NTARTICLESERVICELISTWS> listserv = new List<NTARTICLESERVICELISTWS>();
             NTTICKETDETAILSWS ndet = new NTTICKETDETAILSWS();
             NTTICKETPAYMENTSWS ntp = new NTTICKETPAYMENTSWS();
@@ -84,8 +84,8 @@ namespace WcfDataLayer
                         // next ticket. quantity, isremise and remisename are not reset here; they
                         // are reset per row or per detail.
                         ntg = new NTTICKETWS();
-                        ntg.DETAILSTICKET = new List<_5netEntities.NTTICKETDETAILSWS>();
-                        ntg.PAYMENTSTICKET = new List<_5netEntities.NTTICKETPAYMENTSWS>();
+                        ntg.DETAILSTICKET = new List<_taltatiaEntities.NTTICKETDETAILSWS>();
+                        ntg.PAYMENTSTICKET = new List<_taltatiaEntities.NTTICKETPAYMENTSWS>();
                         ndet = new NTTICKETDETAILSWS();
                         listserv = new List<NTARTICLESERVICELISTWS>();
                         ntp = new NTTICKETPAYMENTSWS();

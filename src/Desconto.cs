@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
 
-using _taltaTia;
 
 namespace WcfDataLayer
 {

@@ -7,8 +7,6 @@ namespace WcfDataLayer {
 	using System.ComponentModel;
 	using System;
 
-	using _taltatiaMainConfig = dotnet2.Properties.Settings;
-	using lib5net;
 	using System.Runtime.Serialization;
 	[Table(Name="dbo.LoginLocal")]
 	[DataContract]

@@ -1,10 +1,10 @@
-namespace WcfDataLayer
+namespace _taltatiaEntitiesAPI5net
 {
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using _5netEntities;
-    using _5netEntitiesAPI5net;
+    using _taltatiaEntities;
+    using WcfDataLayer;
 
     [DataContract]
     public class customerprofil
@@ -193,48 +193,6 @@ namespace WcfDataLayer
 
 
     [DataContract]
-    public class CustomerLight
-    {
-        [DataMember(Order = 1)]
-        public string Lastname { get; set; }
-
-        [DataMember(Order = 2)]
-        public string Firstname { get; set; }
-
-        [DataMember(Order = 3)]
-        public string ShopName { get; set; }
-
-        [DataMember(Order = 4)]
-        public int ShopId { get; set; }
-
-        [DataMember(Order = 5)]
-        public string CustomerId { get; set; }
-
-    }
-
-
-    [DataContract]
-    public class BonsPrivilegeInfos
-    {
-        [DataMember(Order = 1)]
-        public decimal Amount { get; set; }
-
-        [DataMember(Order = 2)]
-        public long VoucherKey { get; set; }
-
-        [DataMember(Order = 3)]
-        public DateTime ValueDate { get; set; }
-
-        [DataMember(Order = 4)]
-        public DateTime? UsedDate { get; set; }
-
-        [DataMember(Order = 5)]
-        public DateTime CreationDate { get; set; }
-    }
-
-
-
-    [DataContract]
     public class customerB2B
     {
         [DataMember(Order = 1)]
@@ -282,6 +240,56 @@ namespace WcfDataLayer
         [DataMember(Order = 15)]
         public bool AllowSeveralEmplOnTicket { get; set; }
     }
+}
+
+namespace WcfDataLayer
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using _taltatiaEntities;
+    using _taltatiaEntitiesAPI5net;
+
+    [DataContract]
+    public class CustomerLight
+    {
+        [DataMember(Order = 1)]
+        public string Lastname { get; set; }
+
+        [DataMember(Order = 2)]
+        public string Firstname { get; set; }
+
+        [DataMember(Order = 3)]
+        public string ShopName { get; set; }
+
+        [DataMember(Order = 4)]
+        public int ShopId { get; set; }
+
+        [DataMember(Order = 5)]
+        public string CustomerId { get; set; }
+
+    }
+
+
+    [DataContract]
+    public class BonsPrivilegeInfos
+    {
+        [DataMember(Order = 1)]
+        public decimal Amount { get; set; }
+
+        [DataMember(Order = 2)]
+        public long VoucherKey { get; set; }
+
+        [DataMember(Order = 3)]
+        public DateTime ValueDate { get; set; }
+
+        [DataMember(Order = 4)]
+        public DateTime? UsedDate { get; set; }
+
+        [DataMember(Order = 5)]
+        public DateTime CreationDate { get; set; }
+    }
+
 
 
     public class EpiInconnuException : Exception

@@ -2,7 +2,6 @@ using System;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Runtime.Serialization;
-using _taltaTia;
 
 namespace WcfDataLayer
 {

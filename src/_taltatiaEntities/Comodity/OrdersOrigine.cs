@@ -1,0 +1,8 @@
+namespace _taltatiaEntities.Comodity
+{
+    // Order source codes (ord_OrderSourceID).
+    public enum OrdersOrigine
+    {
+        _belravoSite
+    }
+}

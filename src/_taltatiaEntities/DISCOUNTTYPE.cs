@@ -1,0 +1,9 @@
+namespace _taltatiaEntities
+{
+    public enum DISCOUNTTYPE
+    {
+        NONE,
+        EURO,
+        PERCENTAGE
+    }
+}

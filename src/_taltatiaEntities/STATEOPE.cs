@@ -1,0 +1,8 @@
+namespace _taltatiaEntities
+{
+    public enum STATEOPE
+    {
+        DISABLE,
+        ENABLED
+    }
+}

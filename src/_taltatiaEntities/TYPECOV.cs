@@ -1,0 +1,6 @@
+namespace _taltatiaEntities
+{
+    public enum TYPECOV
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace _taltatiaEntities
+{
+    public enum TYPEORDER
+    {
+        NOT_SPECIFIED
+    }
+}

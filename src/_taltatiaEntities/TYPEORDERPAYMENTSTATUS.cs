@@ -1,0 +1,7 @@
+namespace _taltatiaEntities
+{
+    public enum TYPEORDERPAYMENTSTATUS
+    {
+        NOT_SPECIFIED
+    }
+}

@@ -1,0 +1,7 @@
+namespace _taltatiaEntities
+{
+    public enum TYPEORDERSOURCE
+    {
+        NOT_SPECIFIED
+    }
+}

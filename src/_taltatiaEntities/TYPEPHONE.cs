@@ -1,0 +1,10 @@
+namespace _taltatiaEntities
+{
+    public enum TYPEPHONE
+    {
+        NOT_SPECIFIED,
+        Mobile,
+        Home,
+        Fax
+    }
+}
