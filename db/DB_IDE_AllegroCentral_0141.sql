@@ -1,0 +1,4 @@
+-- Schema of the central database DB_IDE_AllegroCentral_0141 (DataWCFDataContext,
+-- DataCRMDataContext, DataConciergerieDataContext): the tables, views and procedures that the
+-- library's jobs reach, in T-SQL. The stand-in for SQL Server (stubs/SqlServer) creates the
+-- database afresh from this file when it starts.

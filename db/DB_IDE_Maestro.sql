@@ -1,0 +1,3 @@
+-- Schema of the central settings database DB_IDE_Maestro (DataMaestroDataContext): the tables and
+-- procedures that the library's jobs reach, in T-SQL. The stand-in for SQL Server
+-- (stubs/SqlServer) creates the database afresh from this file when it starts.
