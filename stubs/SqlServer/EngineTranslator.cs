@@ -176,6 +176,7 @@ sealed class Translator(Catalog cat, Scope scope)
                 break;
             }
             case "ISNULL": o.Add($"COALESCE({Arg(0)}, {Arg(1)})"); break;
+            case "UNICODE": o.Add($"ASCII({Arg(0)})"); break;
             case "LEN": o.Add($"LENGTH(RTRIM(CAST({Arg(0)} AS text)))"); break;
             case "DATALENGTH": o.Add($"OCTET_LENGTH({Arg(0)})"); break;
             case "GETDATE": case "SYSDATETIME": o.Add("standin_dt(LOCALTIMESTAMP)"); break;
