@@ -52,7 +52,7 @@ namespace WcfDataLayer
                     // describe the same customer.
                     oCustomer.IDCompany = pcg.IDCompany;
                     oCustomer.IDCustomer = pcg.IDCustomer;
-                    oCustomer.NameCompany = pcg.NameCustomer;
+                    oCustomer.NameCompany = pcg.NameCompany;
                     oCustomer.FirstnameCustomer = pcg.FirstnameCustomer;
                     oCustomer.EmailCustomer = pcg.EmailCustomer;
                     oCustomer.Password = pcg.Password;
@@ -118,22 +118,6 @@ namespace WcfDataLayer
                     }
                     else
                     {
-                        if (!string.IsNullOrEmpty(pcg.CodeLangDescriptionCategoryServices))
-                        {
-                            if (!ocategoryServices.DescriptionCategoryServicesLang.Exists(c => c.CODE == pcg.CodeLangDescriptionCategoryServices && c.TRADUCTION == pcg.DescriptionCategoryServices))
-                                ocategoryServices.DescriptionCategoryServicesLang.Add(new NTLANGUAGES { CODE = pcg.CodeLangDescriptionCategoryServices, TRADUCTION = pcg.DescriptionCategoryServices });
-                        }
-                        if (!string.IsNullOrEmpty(pcg.CodeLangNameCategoryServices))
-                        {
-                            if(!ocategoryServices.NameCategoryServicesLang.Exists(c => c.CODE == pcg.CodeLangNameCategoryServices && c.TRADUCTION == pcg.nameCategoryServices))
-                                ocategoryServices.NameCategoryServicesLang.Add(new NTLANGUAGES { CODE = pcg.CodeLangNameCategoryServices, TRADUCTION = pcg.nameCategoryServices });
-                        }
-                        if (!string.IsNullOrEmpty(pcg.CodeLangLinkPictureCategoryServices))
-                        {
-                            if(!ocategoryServices.CategoryServicesLinkPictureLang.Exists(c => c.CODE == pcg.CodeLangLinkPictureCategoryServices && c.URL == pcg.LinkPictureCategoryServices))
-                                ocategoryServices.CategoryServicesLinkPictureLang.Add(new NTLINKS { CODE = pcg.CodeLangLinkPictureCategoryServices, URL = pcg.LinkPictureCategoryServices });
-                        }
-
                         #region Service
 
                         // Within a category, a new service ID starts a new service, which is added
@@ -195,6 +179,22 @@ namespace WcfDataLayer
                         }
 
                         #endregion
+                    }
+                    // Every row, the first of its category too, carries a translation of the category.
+                    if (!string.IsNullOrEmpty(pcg.CodeLangDescriptionCategoryServices))
+                    {
+                        if (!ocategoryServices.DescriptionCategoryServicesLang.Exists(c => c.CODE == pcg.CodeLangDescriptionCategoryServices && c.TRADUCTION == pcg.DescriptionCategoryServices))
+                            ocategoryServices.DescriptionCategoryServicesLang.Add(new NTLANGUAGES { CODE = pcg.CodeLangDescriptionCategoryServices, TRADUCTION = pcg.DescriptionCategoryServices });
+                    }
+                    if (!string.IsNullOrEmpty(pcg.CodeLangNameCategoryServices))
+                    {
+                        if(!ocategoryServices.NameCategoryServicesLang.Exists(c => c.CODE == pcg.CodeLangNameCategoryServices && c.TRADUCTION == pcg.nameCategoryServices))
+                            ocategoryServices.NameCategoryServicesLang.Add(new NTLANGUAGES { CODE = pcg.CodeLangNameCategoryServices, TRADUCTION = pcg.nameCategoryServices });
+                    }
+                    if (!string.IsNullOrEmpty(pcg.CodeLangLinkPictureCategoryServices))
+                    {
+                        if(!ocategoryServices.CategoryServicesLinkPictureLang.Exists(c => c.CODE == pcg.CodeLangLinkPictureCategoryServices && c.URL == pcg.LinkPictureCategoryServices))
+                            ocategoryServices.CategoryServicesLinkPictureLang.Add(new NTLINKS { CODE = pcg.CodeLangLinkPictureCategoryServices, URL = pcg.LinkPictureCategoryServices });
                     }
                         
 

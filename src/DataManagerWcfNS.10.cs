@@ -45,11 +45,12 @@ namespace WcfDataLayer
 
 
             //IDISCHARGER
-            foreach (pWS_GetListTickets_By_CCodeClientYBRResult1 a in ltck)
+            foreach (pWS_GetListTickets_By_CCodeClientYBRResult1 a in ltck.Concat(new pWS_GetListTickets_By_CCodeClientYBRResult1[] { null }))
             {
                 // Rows are grouped by ticket number, so the input must be ordered by ticket. A
-                // change of tck_Numero closes the ticket being built and opens the next one.
-                if (a.tck_Numero != numService)//Controle Magasin/service
+                // change of tck_Numero closes the ticket being built and opens the next one; the
+                // null row added after the last closes the last one.
+                if (a == null || a.tck_Numero != numService)//Controle Magasin/service
                 {
                     // numService is 0 only before the first row, when there is no ticket to close
                     // yet.
@@ -110,6 +111,8 @@ namespace WcfDataLayer
                         NumberOfMinuteByArt = new List<int>();
                         NumberItemToAdd = 0;
                     }
+                    if (a == null)
+                        break;
 
                     tck.IDSHOP = a.tck_CodigoLoja;
                     tck.CODESHOP = a.loj_CodigoExterno;
@@ -452,13 +455,6 @@ namespace WcfDataLayer
                 numtd = a.tck_Serie;
                 ConvoyerWithDiscountInThisLigne = false;
             }
-            // The last ticket is added only if at least one detail line was built. Empty input
-            // returns an empty list.
-            if (td.NTARTICLESERVICELIST != null)
-            {
-                tck.DETAILSTICKET.Add(td);
-                lsttcks.Add(tck);
-            }
             return lsttcks;
         }
         #region Access
@@ -649,6 +645,9 @@ namespace WcfDataLayer
                         });
                     }
                 }
+                // The last operator has no following barcode to close it.
+                if (codeuni != "0")
+                    lst_ntoperators.Add(ntop);
                 return lst_ntoperators;
             }
             catch (Exception ex)

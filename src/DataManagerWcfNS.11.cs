@@ -53,11 +53,11 @@ namespace WcfDataLayer
                 promo.PROMOTIONDETAILS = new List<_taltatiaEntities.NTPROMOTIONDETAILS>();
 
                 // A promotion is only completed, with its details fetched and added to Promos,
-                // when a row with a different code arrives.
-                foreach (var item in pResp)
+                // when a row with a different code arrives, or the null row added after the last.
+                foreach (var item in pResp.Concat(new pWS_GetPromotionsResult[] { null }))
                 {
                     //si nous somme dans un cas d'une nouvelle promo
-                    if (item.prc_Codigo != idProm)
+                    if (item == null || item.prc_Codigo != idProm)
                     {
                         //si variable id > 0 , a de changer de promo donc lire le details de la promo active
                         if (idProm > 0)
@@ -92,6 +92,8 @@ namespace WcfDataLayer
                             promo.SHOPSASSOCIATED = new List<_taltatiaEntities.NTSHOP>();
                             promo.PROMOTIONDETAILS = new List<_taltatiaEntities.NTPROMOTIONDETAILS>();
                         }
+                        if (item == null)
+                            break;
 
                         //lecture des données de la promo courrante
                         promo.DATEBEGIN = (DateTime)item.prc_Inicio;

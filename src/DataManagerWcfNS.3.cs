@@ -497,8 +497,7 @@ namespace WcfDataLayer
         }
 
         /// <summary>
-        /// Returns customers created between the two dates. Only the date parts are sent. This
-        /// method does not read the no-email flag.
+        /// Returns customers created between the two dates. Only the date parts are sent.
         /// </summary>
         public List<NTCUSTOMERWS> GetCustomerByCreationDate(DateTime DateDebut, DateTime DateFin, NTLog log)
         {
@@ -656,15 +655,8 @@ namespace WcfDataLayer
                                         client.SENDSMS = true;
                                 }
 
-                                // This block repeats the '0' check already done above and sets
-                                // NOSMS to the same value. NOEMAIL stays false in this method,
-                                // because cli_NaoEnviarEMail is never read here.
-                                if (row.cli_EnviarSMS != null)
-                                {
-
-                                    if (row.cli_EnviarSMS.Value == '0')
-                                        client.NOSMS = true;
-                                }
+                                if (row.cli_NaoEnviarEMail == '1')
+                                    client.NOEMAIL = true;
 
                                
                                 if (row.cli_CodigoEndProdMsgType != null)

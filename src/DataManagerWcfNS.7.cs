@@ -123,6 +123,7 @@ namespace WcfDataLayer
                             numlignelot = -1;
                             TL = "0";
                             idlotList = new List<int>();
+                            hasnotbeendelivered = false;
                             pymt = new payment();
                             //FIN TRAITEMENT REGLEMENT
                         }

@@ -35,11 +35,12 @@ namespace WcfDataLayer
             NTTICKETPAYMENTSWS ntp = new NTTICKETPAYMENTSWS();
             List<int> artt = new List<int>();
             int nbr_conv_uts=0;
-            foreach (LISTTCK itmtck in ltck)
+            foreach (LISTTCK itmtck in ltck.Concat(new LISTTCK[] { null }))
             {
-                // A new ticket number starts a new ticket. idTk starts at 0, so the first row only
-                // fills the header, and a ticket numbered 0 would never close the one before it.
-                if (itmtck.tck_Numero != idTk)
+                // A new ticket number starts a new ticket, and the null row added after the last
+                // closes the last one. idTk starts at 0, so the first row only fills the header,
+                // and a ticket numbered 0 would never close the one before it.
+                if (itmtck == null || itmtck.tck_Numero != idTk)
                 {
                     //Add payment item
                     if (idTk != 0)
@@ -95,6 +96,8 @@ namespace WcfDataLayer
                         artt=new List<int>();
                         nbr_conv_uts=0;
                     }
+                    if (itmtck == null)
+                        break;
                     ntg.IDSHOP = itmtck.tck_CodigoLoja;
                     ntg.CODESHOP = itmtck.loj_CodigoExterno;
                     ntg.DATECREATION = itmtck.tck_DataEmissao;
@@ -423,12 +426,6 @@ namespace WcfDataLayer
                 codeShop = itmtck.tck_CodigoLoja;
                 serie = itmtck.tck_Serie;
               isremise = false;
-            }
-            // The last ticket is only added if its open detail received a service list.
-            if (ndet.NTARTICLESERVICELIST != null)
-            {
-                ntg.DETAILSTICKET.Add(ndet);
-                listes.Add(ntg);
             }
                 
             return listes;

@@ -349,8 +349,7 @@ namespace WcfDataLayer
                             s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
 
                         // The French labels from the row are the defaults. Each is replaced below
-                        // only when a translation exists for the requested language. The variables
-                        // also carry over to later rows until they are overwritten.
+                        // only when a translation exists for the requested language.
                         categoryname = sh.LibelleCategoryFR;
                         subcategoryname = sh.LibelleSubCategoryFR;
                         servicename = sh.ServiceFR;
@@ -471,6 +470,9 @@ namespace WcfDataLayer
                             NTLanSrv = new List<NTLANGUAGES>();
                             NTLanCat = new List<NTLANGUAGES>();
                             NTLanSubcat = new List<NTLANGUAGES>();
+                            categoryname = sh.LibelleCategoryFR;
+                            subcategoryname = sh.LibelleSubCategoryFR;
+                            servicename = sh.ServiceFR;
                             if (SLOfferedService.Where(sr => sr.id == sh.IDService.Value).FirstOrDefault() == null)
                             {
                                 var servicesadditionallanguages = LAL.Where(a => a.adl_IDserviceShop == sh.IDService).ToList();
@@ -1001,6 +1003,9 @@ namespace WcfDataLayer
                             NTLanSrv = new List<NTLANGUAGES>();
                             NTLanCat = new List<NTLANGUAGES>();
                             NTLanSubcat = new List<NTLANGUAGES>();
+                            categoryname = sh.LibelleCategoryFR;
+                            subcategoryname = sh.LibelleSubCategoryFR;
+                            servicename = sh.ServiceFR;
                             if (SLOfferedService.Where(sr => sr.id == sh.IDService.Value).FirstOrDefault() == null)
                             {
                                 var servicesadditionallanguages = LAL.Where(a => a.adl_IDserviceShop == sh.IDService).ToList();
@@ -1514,6 +1519,9 @@ namespace WcfDataLayer
                             NTLanSrv = new List<NTLANGUAGES>();
                             NTLanCat = new List<NTLANGUAGES>();
                             NTLanSubcat = new List<NTLANGUAGES>();
+                            categoryname = sh.LibelleCategoryFR;
+                            subcategoryname = sh.LibelleSubCategoryFR;
+                            servicename = sh.ServiceFR;
                             if (SLOfferedService.Where(sr => sr.id == sh.IDService.Value).FirstOrDefault() == null)
                             {
                                 var servicesadditionallanguages = LAL.Where(a => a.adl_IDserviceShop == sh.IDService).ToList();
@@ -2053,6 +2061,9 @@ namespace WcfDataLayer
                             NTLanSrv = new List<NTLANGUAGES>();
                             NTLanCat = new List<NTLANGUAGES>();
                             NTLanSubcat = new List<NTLANGUAGES>();
+                            categoryname = sh.LibelleCategoryFR;
+                            subcategoryname = sh.LibelleSubCategoryFR;
+                            servicename = sh.ServiceFR;
                             if (SLOfferedService.Where(sr => sr.id == sh.IDService.Value).FirstOrDefault() == null)
                             {
                                 var servicesadditionallanguages = LAL.Where(a => a.adl_IDserviceShop == sh.IDService).ToList();

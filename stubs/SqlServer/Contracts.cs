@@ -6,14 +6,14 @@ namespace SqlServerStandIn;
 public enum SqlType
 {
     Int, SmallInt, TinyInt, BigInt, Bit, Money, Decimal, Float, Real, DateTime, Date,
-    Char, VarChar, NChar, NVarChar, Text, NText, UniqueIdentifier, VarBinary,
+    Char, VarChar, NChar, NVarChar, Text, NText, UniqueIdentifier, VarBinary, Time,
 }
 
 /// <summary>One column of a result set; Length is in characters (or bytes for binary), -1 for max.</summary>
 public sealed record ColumnInfo(string Name, SqlType Type, int Length = 0, byte Precision = 0, byte Scale = 0);
 
 /// <summary>A result set: its columns and its rows, each value a .NET value (int, short, byte,
-/// long, bool, decimal, double, float, DateTime, string, Guid, byte[]) or null.</summary>
+/// long, bool, decimal, double, float, DateTime, TimeSpan, string, Guid, byte[]) or null.</summary>
 public sealed class ResultSet
 {
     public List<ColumnInfo> Columns { get; } = new();

@@ -327,6 +327,7 @@ sealed class Session : ISession
             "double precision" => new(SqlType.Float, 0, 0, 0, ""),
             "real" => new(SqlType.Real, 0, 0, 0, ""),
             "date" => new(SqlType.Date, 0, 0, 0, ""),
+            "time without time zone" => new(SqlType.Time, 0, 0, 7, ""),
             "uuid" => new(SqlType.UniqueIdentifier, 0, 0, 0, ""),
             "bytea" => new(SqlType.VarBinary, 0, 0, 0, ""),
             _ => new(SqlType.NVarChar, 0, 0, 0, ""),
@@ -343,8 +344,30 @@ sealed class Session : ISession
             case "TABLE": CreateTable(s); break;
             case "VIEW": CreateView(s); break;
             case "PROC": case "PROCEDURE": CreateProc(s); break;
-            default: One(s, sc, new BatchResult()); break;
+            default:
+                if (s[0].Is("ALTER") && s.Count > 3 && s[1].Is("TABLE")) AlterTable(s);
+                else One(s, sc, new BatchResult());
+                break;
         }
+    }
+
+    /// <summary>ALTER TABLE name ADD col type [NULL | NOT NULL], ...: the columns join the table with their declared types.</summary>
+    void AlterTable(List<Token> s)
+    {
+        int i = 2;
+        string name = LastName(s, ref i);
+        if (!s[i].Is("ADD")) throw new SqlServerException($"ALTER TABLE {name} {s[i].Text} is not supported by the SQL Server stand-in (only ADD).");
+        var cols = new List<(string Name, TypeInfo Type)>();
+        foreach (var (a, b) in Sql.SplitCommas(s, i + 1, s.Count))
+        {
+            int p = a;
+            string col = s[p++].Text;
+            var type = Sql.ParseType(s, ref p);
+            bool notNull = p + 1 < b && s[p].Is("NOT") && s[p + 1].Is("NULL");
+            Exec($"ALTER TABLE {Q(name)} ADD COLUMN {Q(col)} {type.Pg}{(notNull ? " NOT NULL" : "")}");
+            cols.Add((col, type));
+        }
+        AddColumns(name, cols);
     }
 
     void CreateTable(List<Token> s)
@@ -417,6 +440,12 @@ sealed class Session : ISession
         Exec($"CREATE TABLE {Q(name)} ({string.Join(", ", defs)})");
         cat.AddName(name);
         cat.Tables[name] = table;
+        AddColumns(name, cols);
+    }
+
+    /// <summary>Records the declared types of the columns of a table.</summary>
+    void AddColumns(string name, List<(string Name, TypeInfo Type)> cols)
+    {
         foreach (var (col, type) in cols) cat.AddColumn(col, type);
         using var cmd = new NpgsqlCommand("SELECT attrelid, attnum, attname FROM pg_attribute WHERE attrelid = $1::regclass AND attnum > 0 AND NOT attisdropped", conn);
         cmd.Parameters.Add(new NpgsqlParameter { Value = Q(name) });
@@ -424,7 +453,7 @@ sealed class Session : ISession
         while (reader.Read())
         {
             string attname = reader.GetString(2); // PostgreSQL cuts names to 63 bytes
-            if (cols.FirstOrDefault(c => c.Name.StartsWith(attname, StringComparison.Ordinal)) is { Name: not null } col)
+            if (cols.FirstOrDefault(c => c.Name == attname || (attname.Length >= 63 && c.Name.StartsWith(attname, StringComparison.Ordinal))) is { Name: not null } col)
                 cat.Origins[((uint)reader.GetValue(0), reader.GetInt16(1))] = col.Type;
         }
     }
@@ -627,7 +656,7 @@ static class Values
         SqlType.Int or SqlType.SmallInt or SqlType.TinyInt or SqlType.BigInt or SqlType.Bit => 1,
         SqlType.Money or SqlType.Decimal => 2,
         SqlType.Float or SqlType.Real => 3,
-        SqlType.DateTime or SqlType.Date => 4,
+        SqlType.DateTime or SqlType.Date or SqlType.Time => 4,
         SqlType.UniqueIdentifier => 5,
         SqlType.VarBinary => 6,
         _ => 7,
@@ -667,6 +696,7 @@ static class Values
                     string text => DateTime.Parse(text, CultureInfo.InvariantCulture),
                     _ => Convert.ToDateTime(v, CultureInfo.InvariantCulture),
                 };
+            case SqlType.Time: return v is TimeSpan span ? span : v is DateTime dt ? dt.TimeOfDay : TimeSpan.Parse(v.ToString()!, CultureInfo.InvariantCulture);
             case SqlType.UniqueIdentifier: return v is Guid g ? g : Guid.Parse(v.ToString()!);
             case SqlType.VarBinary: return (byte[])v;
             default:

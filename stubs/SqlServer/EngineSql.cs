@@ -52,7 +52,7 @@ sealed record TypeInfo(SqlType Type, int Length, byte Precision, byte Scale, str
             case "datetime2": return new(SqlType.DateTime, 0, 0, 0, "timestamp");
             case "smalldatetime": return new(SqlType.DateTime, 0, 0, 0, "timestamp(0)");
             case "date": return new(SqlType.Date, 0, 0, 0, "date");
-            case "time": return new(SqlType.VarChar, 16, 0, 0, "time");
+            case "time": return new(SqlType.Time, 0, 0, 7, "time");
             case "char": return new(SqlType.Char, a ?? (cast ? 30 : 1), 0, 0, a is int c ? $"char({c})" : cast ? "text" : "char(1)");
             case "nchar": return new(SqlType.NChar, a ?? (cast ? 30 : 1), 0, 0, a is int d ? $"char({d})" : cast ? "text" : "char(1)");
             case "varchar": return new(SqlType.VarChar, len, 0, 0, Str("varchar"));

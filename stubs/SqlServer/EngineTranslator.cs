@@ -109,6 +109,9 @@ sealed class Translator(Catalog cat, Scope scope)
                 case Tk.Word when (k.Is("LEFT") || k.Is("RIGHT")) && next?.IsOp("(") == true:
                     i = Function(t, i, o, clause);
                     break;
+                case Tk.Word when k.Is("ASC") || k.Is("DESC"):
+                    o.Add(k.Is("ASC") ? "ASC NULLS FIRST" : "DESC NULLS LAST"); // NULL sorts lowest, as on SQL Server
+                    break;
                 case Tk.Word when Reserved.Contains(k.Text) || (Unreserved.Contains(k.Text) && !cat.Names.ContainsKey(k.Text)):
                     if (Conditions.Contains(k.Text) || Clauses.Contains(k.Text)) clause = k.Upper;
                     o.Add(k.Upper);
@@ -290,6 +293,7 @@ sealed class Translator(Catalog cat, Scope scope)
             SqlType.Float => (NpgsqlDbType.Double, Values.To(v, SqlType.Float)),
             SqlType.Real => (NpgsqlDbType.Real, Values.To(v, SqlType.Real)),
             SqlType.DateTime => (NpgsqlDbType.Timestamp, v == null ? null : Values.Round300((DateTime)Values.To(v, SqlType.DateTime)!)),
+            SqlType.Time => (NpgsqlDbType.Time, Values.To(v, SqlType.Time)),
             SqlType.Date => (NpgsqlDbType.Date, v == null ? null : ((DateTime)Values.To(v, SqlType.Date)!).Date),
             SqlType.UniqueIdentifier => (NpgsqlDbType.Uuid, Values.To(v, SqlType.UniqueIdentifier)),
             SqlType.VarBinary => (NpgsqlDbType.Bytea, v),

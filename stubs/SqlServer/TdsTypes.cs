@@ -52,7 +52,7 @@ static class TdsTypes
 {
     public const byte IntN = 0x26, BitN = 0x68, DateTimeN = 0x6F, DateN = 0x28, DecimalN = 0x6A, NumericN = 0x6C,
         FltN = 0x6D, MoneyN = 0x6E, Guid = 0x24, NVarChar = 0xE7, NChar = 0xEF, BigVarChar = 0xA7, BigChar = 0xAF,
-        BigVarBin = 0xA5, BigBinary = 0xAD, Text = 0x23, NText = 0x63;
+        BigVarBin = 0xA5, BigBinary = 0xAD, Text = 0x23, NText = 0x63, TimeN = 0x29;
 
     /// <summary>The collation that the login announces (SQL_Latin1_General_CP1_CI_AS, code page 1252).</summary>
     public static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
@@ -80,6 +80,7 @@ static class TdsTypes
         SqlType.Real => (FltN, 4),
         SqlType.DateTime => (DateTimeN, 8),
         SqlType.Date => (DateN, 3),
+        SqlType.Time => (TimeN, 5),
         SqlType.UniqueIdentifier => (Guid, 16),
         SqlType.Char => length is > 0 and <= 8000 ? (BigChar, length) : (BigVarChar, -1),
         SqlType.VarChar => length is > 0 and <= 8000 ? (BigVarChar, length) : (BigVarChar, -1),
@@ -99,6 +100,9 @@ static class TdsTypes
         switch (tds)
         {
             case DateN:
+                break;
+            case TimeN:
+                w.Byte(7); // scale: 100 ns units in 5 bytes
                 break;
             case DecimalN:
                 w.Byte(max);
@@ -191,6 +195,11 @@ static class TdsTypes
                 w.Int(days);
                 w.Int(ticks);
                 break;
+            case TimeN:
+                long units = ((TimeSpan)value).Ticks;
+                for (int i = 0; i < max; i++)
+                    w.Byte((int)(units >> (8 * i)));
+                break;
             case DateN:
                 int day = (((DateTime)value).Date - DateTime.MinValue).Days;
                 w.Byte(day);
@@ -251,6 +260,20 @@ static class TdsTypes
                     return (SqlType.Date, 0, 0, 0, null);
                 int day = r.Byte() | r.Byte() << 8 | r.Byte() << 16;
                 return (SqlType.Date, 0, 0, 0, DateTime.MinValue.AddDays(day));
+            }
+            case TimeN:
+            {
+                byte scale = r.Byte();
+                int len = r.Byte();
+                if (len == 0)
+                    return (SqlType.Time, 0, 0, 7, null);
+                long units = 0;
+                byte[] b = r.Bytes(len);
+                for (int i = len - 1; i >= 0; i--)
+                    units = units << 8 | b[i];
+                for (int i = scale; i < 7; i++)
+                    units *= 10;
+                return (SqlType.Time, 0, 0, 7, new TimeSpan(units));
             }
             case DecimalN or NumericN:
             {
@@ -336,6 +359,7 @@ static class TdsTypes
             SqlType.Float => Convert.ToDouble(value, inv),
             SqlType.Real => Convert.ToSingle(value, inv),
             SqlType.DateTime or SqlType.Date => Convert.ToDateTime(value, inv),
+            SqlType.Time => value is TimeSpan ? value : TimeSpan.Parse(value.ToString()!, inv),
             SqlType.UniqueIdentifier => value is System.Guid ? value : System.Guid.Parse(value.ToString()!),
             SqlType.VarBinary => (byte[])value,
             _ => value as string ?? Convert.ToString(value, inv),
@@ -356,6 +380,7 @@ static class TdsTypes
         "real" => SqlType.Real,
         "datetime" or "smalldatetime" or "datetime2" => SqlType.DateTime,
         "date" => SqlType.Date,
+        "time" => SqlType.Time,
         "char" => SqlType.Char,
         "varchar" => SqlType.VarChar,
         "nchar" => SqlType.NChar,

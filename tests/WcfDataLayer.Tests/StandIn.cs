@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
@@ -37,6 +39,18 @@ namespace WcfDataLayer.Tests
                 cn.Open();
                 return cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>INSERT INTO dbo.table of the given name/value pairs; a later pair of the same name
+        /// replaces an earlier one, and null values are left out.</summary>
+        public static void Insert(string connection, string table, params object[] namesAndValues)
+        {
+            var values = new Dictionary<string, object>();
+            for (int i = 0; i < namesAndValues.Length; i += 2)
+                values[(string)namesAndValues[i]] = namesAndValues[i + 1];
+            var given = values.Where(v => v.Value != null).ToList();
+            Exec(connection, "INSERT INTO dbo." + table + " (" + string.Join(", ", given.Select(v => v.Key)) + ") VALUES ("
+                + string.Join(", ", given.Select((v, i) => "@p" + i)) + ")", given.Select(v => v.Value).ToArray());
         }
 
         /// <summary>The first column of the first row, or null.</summary>
