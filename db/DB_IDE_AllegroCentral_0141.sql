@@ -1109,6 +1109,27 @@ GO
 -- that the schema does not keep (CardIdLong, CardIdShort, CustomerUniqueId, UniqueIdMELVATIA,
 -- CustomerStoreId, DateLastChangeCard, CancelationCardDate, DateMELVATIASync) come back NULL,
 -- and the date of the balance is the current date.
+-- vWS_CustomerCard: one row per customer with the columns all the lookups return alike (no card:
+-- NULL card columns); each lookup adds its own columns from Cliente, CartaoCliente (by CardIdFull)
+-- and Loja, joined on their keys.
+CREATE VIEW dbo.vWS_CustomerCard AS
+    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Ativo, c.cli_DataCadastramento,
+           c.cli_Telefone, c.cli_Telefone2, c.cli_Endereco, c.cli_DataUltimaVisita, c.cli_CEP,
+           c.cli_Cidade, c.cli_Pais, p.pai_CodigoISO, c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail,
+           c.cli_EstadoCivil, c.cli_doorCode, c.cli_doorBell, c.cli_floor, c.cli_PileDriver,
+           c.cli_IDExternal, c.cli_Classificacao, c.cli_CodigoEndProdMsgType, c.cli_CodigoPromoMsgType,
+           c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState, c.cli_Observacao, c.cli_EnviarSMS,
+           c.cli_NaoEnviarEMail,
+           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
+           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate, k.ccl_Ativo AS ActivCard,
+           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
+           CONVERT(NVarChar(50), NULL) AS CustomerStoreId, GETDATE() AS CreditRemainingDate,
+           CONVERT(DateTime, NULL) AS DateLastChangeCard,
+           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync
+    FROM dbo.Cliente c
+    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
+    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
+GO
 
 -- The customer with this id (Cliente.cli_IDCliente) and their privilege card; a customer
 -- without a card is not found. A card without balance, activation date or type gives 0, its
@@ -1116,15 +1137,8 @@ GO
 CREATE PROCEDURE dbo.pWS_Customer_By_NumClient
     @NUmClient NVarChar(50)
 AS
-    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Sobrenome, c.cli_Nome, c.cli_Ativo,
-           c.cli_DataCadastramento, c.cli_Telefone, c.cli_Telefone2, c.cli_Endereco,
-           c.cli_DataUltimaVisita, c.cli_CEP, c.cli_Cidade, c.cli_Pais, p.pai_CodigoISO,
-           c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail, c.cli_EstadoCivil, c.cli_doorCode,
-           c.cli_doorBell, c.cli_floor, c.cli_PileDriver, c.cli_IDExternal, c.cli_Optins,
-           c.cli_Classificacao, c.cli_CodigoEndProdMsgType, c.cli_CodigoPromoMsgType,
-           c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState, c.cli_Observacao, c.cli_EnviarSMS,
-           c.cli_NaoEnviarEMail, c.cli_Ranking, c.cli_Complemento, c.cli_UF, c.cli_TipoCliente,
-           c.cli_ValorSaldoApagar, c.cli_CodigoTitulo, c.cli_DDD, c.cli_CodigoB2BCliente,
+    SELECT c.cli_Sobrenome, c.cli_Nome, c.cli_Optins, c.cli_Ranking, c.cli_Complemento, c.cli_UF,
+           c.cli_TipoCliente, c.cli_ValorSaldoApagar, c.cli_CodigoTitulo, c.cli_DDD, c.cli_CodigoB2BCliente,
            c.cli_InativoLoja, c.cli_DateOptin, c.cli_OrigineOptin,
            c.cli_CodigoEndProdMsgType AS cli_CodigoEndProdMsgType1,
            c.cli_CodigoPromoMsgType AS cli_CodigoPromoMsgType1,
@@ -1135,48 +1149,28 @@ AS
            c.cli_BirthdateOptin, c.cli_BirthdateOrigineOptin, c.cli_BirthdateDateOptin,
            c.cli_UpdateBaseDate, c.cli_UpdateBaseOrigine, c.cli_UpdateBaseUser, c.cli_DateBouncesEmail,
            c.cli_ClienteFaturado, c.cli_Bairro, c.cli_NumeroVarChar, l.loj_CodigoExterno,
-           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
-           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate,
-           k.ccl_Ativo AS ActivCard, k.ccl_IDCliente AS CustomerUniqueId_5Net,
-           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
-           CONVERT(NVarChar(50), NULL) AS CustomerStoreId,
-           ISNULL(k.ccl_SaldoCredito, 0) AS CreditRemainingAmount, GETDATE() AS CreditRemainingDate,
-           CONVERT(DateTime, NULL) AS DateLastChangeCard,
-           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync,
+           k.ccl_IDCliente AS CustomerUniqueId_5Net, ISNULL(k.ccl_SaldoCredito, 0) AS CreditRemainingAmount,
            ISNULL(k.ccl_DataAtivacao, k.ccl_DataVencimento) AS DateActivation,
            ISNULL(k.ccl_Tipo, 'P') AS TypeCard, k.ccl_CodigoLojaAquisicao AS idshopAcquisition,
            k.ccl_CodigoClienteAquisicao AS idcustomerAcquisition,
-           k.ccl_DescontoProduto AS discountproduct, k.ccl_DescontoServico AS discountservice
-    FROM dbo.Cliente c
-    INNER JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
-    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
-    LEFT JOIN dbo.Loja l ON l.loj_Codigo = c.cli_CodigoLoja
-    WHERE c.cli_IDCliente = @NUmClient
+           k.ccl_DescontoProduto AS discountproduct, k.ccl_DescontoServico AS discountservice, v.*
+    FROM dbo.vWS_CustomerCard v
+    INNER JOIN dbo.Cliente c ON c.cli_CodigoLoja = v.cli_CodigoLoja AND c.cli_Codigo = v.cli_Codigo
+    INNER JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = v.CardIdFull
+    LEFT JOIN dbo.Loja l ON l.loj_Codigo = v.cli_CodigoLoja
+    WHERE v.cli_IDCliente = @NUmClient
 GO
 
 -- The customers whose name starts with @Name.
 CREATE PROCEDURE dbo.pWS_Customer_By_Name
     @Name NVarChar(100)
 AS
-    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Sobrenome, c.cli_Nome, c.cli_Ativo,
-           c.cli_DataCadastramento, c.cli_Telefone, c.cli_Telefone2, c.cli_Endereco,
-           c.cli_DataUltimaVisita, c.cli_CEP, c.cli_Cidade, c.cli_Pais, p.pai_CodigoISO,
-           c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail, c.cli_EstadoCivil, c.cli_doorCode,
-           c.cli_doorBell, c.cli_floor, c.cli_PileDriver, c.cli_IDExternal,
-           c.cli_DataUltimaAlteracaoCentral, c.cli_Classificacao, c.cli_CodigoEndProdMsgType,
-           c.cli_CodigoPromoMsgType, c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState,
-           c.cli_Observacao, c.cli_EnviarSMS, c.cli_NaoEnviarEMail, l.loj_CodigoExterno,
-           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
-           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate,
-           k.ccl_Ativo AS ActivCard, k.ccl_IDCliente AS CustomerUniqueId_5Net,
-           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
-           CONVERT(NVarChar(50), NULL) AS CustomerStoreId, k.ccl_SaldoCredito AS CreditRemainingAmount,
-           GETDATE() AS CreditRemainingDate, CONVERT(DateTime, NULL) AS DateLastChangeCard,
-           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync
-    FROM dbo.Cliente c
-    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
-    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
-    LEFT JOIN dbo.Loja l ON l.loj_Codigo = c.cli_CodigoLoja
+    SELECT c.cli_Sobrenome, c.cli_Nome, c.cli_DataUltimaAlteracaoCentral, l.loj_CodigoExterno,
+           k.ccl_IDCliente AS CustomerUniqueId_5Net, k.ccl_SaldoCredito AS CreditRemainingAmount, v.*
+    FROM dbo.vWS_CustomerCard v
+    INNER JOIN dbo.Cliente c ON c.cli_CodigoLoja = v.cli_CodigoLoja AND c.cli_Codigo = v.cli_Codigo
+    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = v.CardIdFull
+    LEFT JOIN dbo.Loja l ON l.loj_Codigo = v.cli_CodigoLoja
     WHERE c.cli_Sobrenome LIKE @Name + '%'
     ORDER BY c.cli_Sobrenome, c.cli_Nome
 GO
@@ -1186,27 +1180,14 @@ CREATE PROCEDURE dbo.pWS_Customer_By_CreationDate
     @DateDebut DateTime,
     @DateFin DateTime
 AS
-    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Sobrenome, c.cli_Nome, c.cli_Ativo,
-           c.cli_DataCadastramento, c.cli_Telefone, c.cli_Telefone2, c.cli_Endereco,
-           c.cli_DataUltimaVisita, c.cli_CEP, c.cli_Cidade, c.cli_Pais, p.pai_CodigoISO,
-           c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail, c.cli_EstadoCivil, c.cli_doorCode,
-           c.cli_doorBell, c.cli_floor, c.cli_PileDriver, c.cli_IDExternal,
-           c.cli_DataUltimaAlteracaoCentral, c.cli_Classificacao, c.cli_CodigoEndProdMsgType,
-           c.cli_CodigoPromoMsgType, c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState,
-           c.cli_Observacao, c.cli_EnviarSMS, c.cli_NaoEnviarEMail, l.loj_CodigoExterno,
-           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
-           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate,
-           k.ccl_Ativo AS ActivCard, k.ccl_IDCliente AS CustomerUniqueId_5Net,
-           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
-           CONVERT(NVarChar(50), NULL) AS CustomerStoreId, k.ccl_SaldoCredito AS CreditRemainingAmount,
-           GETDATE() AS CreditRemainingDate, CONVERT(DateTime, NULL) AS DateLastChangeCard,
-           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync
-    FROM dbo.Cliente c
-    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
-    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
-    LEFT JOIN dbo.Loja l ON l.loj_Codigo = c.cli_CodigoLoja
-    WHERE c.cli_DataCadastramento >= @DateDebut AND c.cli_DataCadastramento < DATEADD(DAY, 1, @DateFin)
-    ORDER BY c.cli_DataCadastramento
+    SELECT c.cli_Sobrenome, c.cli_Nome, c.cli_DataUltimaAlteracaoCentral, l.loj_CodigoExterno,
+           k.ccl_IDCliente AS CustomerUniqueId_5Net, k.ccl_SaldoCredito AS CreditRemainingAmount, v.*
+    FROM dbo.vWS_CustomerCard v
+    INNER JOIN dbo.Cliente c ON c.cli_CodigoLoja = v.cli_CodigoLoja AND c.cli_Codigo = v.cli_Codigo
+    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = v.CardIdFull
+    LEFT JOIN dbo.Loja l ON l.loj_Codigo = v.cli_CodigoLoja
+    WHERE v.cli_DataCadastramento >= @DateDebut AND v.cli_DataCadastramento < DATEADD(DAY, 1, @DateFin)
+    ORDER BY v.cli_DataCadastramento
 GO
 
 -- The customers changed from the day @DateDebut to the day @DateFin included.
@@ -1214,25 +1195,12 @@ CREATE PROCEDURE dbo.pWS_Customer_By_UpdateDate
     @DateDebut DateTime,
     @DateFin DateTime
 AS
-    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Sobrenome, c.cli_Nome, c.cli_Ativo,
-           c.cli_DataCadastramento, c.cli_Telefone, c.cli_Telefone2, c.cli_Endereco,
-           c.cli_DataUltimaVisita, c.cli_CEP, c.cli_Cidade, c.cli_Pais, p.pai_CodigoISO,
-           c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail, c.cli_EstadoCivil, c.cli_doorCode,
-           c.cli_doorBell, c.cli_floor, c.cli_PileDriver, c.cli_IDExternal,
-           c.cli_DataUltimaAlteracaoCentral, c.cli_Classificacao, c.cli_CodigoEndProdMsgType,
-           c.cli_CodigoPromoMsgType, c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState,
-           c.cli_Observacao, c.cli_EnviarSMS, c.cli_NaoEnviarEMail, l.loj_CodigoExterno,
-           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
-           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate,
-           k.ccl_Ativo AS ActivCard, k.ccl_IDCliente AS CustomerUniqueId_5Net,
-           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
-           CONVERT(NVarChar(50), NULL) AS CustomerStoreId, k.ccl_SaldoCredito AS CreditRemainingAmount,
-           GETDATE() AS CreditRemainingDate, CONVERT(DateTime, NULL) AS DateLastChangeCard,
-           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync
-    FROM dbo.Cliente c
-    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
-    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
-    LEFT JOIN dbo.Loja l ON l.loj_Codigo = c.cli_CodigoLoja
+    SELECT c.cli_Sobrenome, c.cli_Nome, c.cli_DataUltimaAlteracaoCentral, l.loj_CodigoExterno,
+           k.ccl_IDCliente AS CustomerUniqueId_5Net, k.ccl_SaldoCredito AS CreditRemainingAmount, v.*
+    FROM dbo.vWS_CustomerCard v
+    INNER JOIN dbo.Cliente c ON c.cli_CodigoLoja = v.cli_CodigoLoja AND c.cli_Codigo = v.cli_Codigo
+    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = v.CardIdFull
+    LEFT JOIN dbo.Loja l ON l.loj_Codigo = v.cli_CodigoLoja
     WHERE c.cli_DataUltimaAlteracaoCentral >= @DateDebut AND c.cli_DataUltimaAlteracaoCentral < DATEADD(DAY, 1, @DateFin)
     ORDER BY c.cli_DataUltimaAlteracaoCentral
 GO
@@ -1241,29 +1209,17 @@ GO
 CREATE PROCEDURE dbo.pWS_List_Customers_By_CodeExterne
     @codeExterne NVarChar(20)
 AS
-    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Sobrenome, c.cli_Nome, c.cli_Ativo,
-           c.cli_DataCadastramento, c.cli_Telefone, c.cli_Telefone2, c.cli_Endereco,
-           c.cli_DataUltimaVisita, c.cli_CEP, c.cli_Cidade, c.cli_Pais, p.pai_CodigoISO,
-           c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail, c.cli_EstadoCivil, c.cli_doorCode,
-           c.cli_doorBell, c.cli_floor, c.cli_PileDriver, c.cli_IDExternal, c.cli_Optins,
-           c.cli_DataUltimaAlteracaoCentral, c.cli_Classificacao, c.cli_CodigoEndProdMsgType,
-           c.cli_CodigoPromoMsgType, c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState,
-           c.cli_Observacao, c.cli_EnviarSMS, c.cli_NaoEnviarEMail,
-           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
-           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate,
-           k.ccl_Ativo AS ActivCard, k.ccl_IDCliente AS CustomerUniqueId_5Net,
-           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
-           CONVERT(NVarChar(50), NULL) AS CustomerStoreId, k.ccl_SaldoCredito AS CreditRemainingAmount,
-           GETDATE() AS CreditRemainingDate, CONVERT(DateTime, NULL) AS DateLastChangeCard,
-           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync,
+    SELECT c.cli_Sobrenome, c.cli_Nome, c.cli_Optins, c.cli_DataUltimaAlteracaoCentral,
+           k.ccl_IDCliente AS CustomerUniqueId_5Net, k.ccl_SaldoCredito AS CreditRemainingAmount,
            (SELECT MAX(t.tck_DataEmissao) FROM dbo.Ticket t
-            WHERE t.tck_CodigoLoja = c.cli_CodigoLoja AND t.tck_CodigoCliente = c.cli_Codigo) AS LASTTICKETDATE
-    FROM dbo.Cliente c
-    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
-    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
-    INNER JOIN dbo.Loja l ON l.loj_Codigo = c.cli_CodigoLoja
+            WHERE t.tck_CodigoLoja = c.cli_CodigoLoja AND t.tck_CodigoCliente = c.cli_Codigo) AS LASTTICKETDATE,
+           v.*
+    FROM dbo.vWS_CustomerCard v
+    INNER JOIN dbo.Cliente c ON c.cli_CodigoLoja = v.cli_CodigoLoja AND c.cli_Codigo = v.cli_Codigo
+    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = v.CardIdFull
+    INNER JOIN dbo.Loja l ON l.loj_Codigo = v.cli_CodigoLoja
     WHERE l.loj_CodigoExterno = @codeExterne
-    ORDER BY c.cli_Codigo
+    ORDER BY v.cli_Codigo
 GO
 
 -- One customer of one shop, with their card and the price list of the shop.
@@ -1271,16 +1227,9 @@ CREATE PROCEDURE dbo.pWS_Customer_By_CodeCliAndCodeShop
     @clicode Int,
     @shopcode Int
 AS
-    SELECT c.cli_CodigoLoja, c.cli_Codigo, c.cli_IDCliente, c.cli_Sobrenome AS name,
-           c.cli_Nome AS firstname, c.cli_Ativo, c.cli_DataCadastramento, c.cli_Telefone,
-           c.cli_Telefone2, c.cli_Endereco, c.cli_DataUltimaVisita, c.cli_CEP, c.cli_Cidade,
-           c.cli_Pais, p.pai_CodigoISO, c.cli_DataNascimento, c.cli_Sexo, c.cli_EMail,
-           c.cli_EstadoCivil, c.cli_doorCode, c.cli_doorBell, c.cli_floor, c.cli_PileDriver,
-           c.cli_IDExternal, c.cli_Optins, c.cli_DataUltimaAlteracaoCentral,
-           c.cli_CodigoTitulo AS cli_codigotitulo, c.cli_Classificacao, c.cli_CodigoEndProdMsgType,
-           c.cli_CodigoPromoMsgType, c.cli_CodigoTicketMsgType, c.cli_CodigoValidationState,
-           c.cli_Observacao, c.cli_EnviarSMS, c.cli_NaoEnviarEMail, c.cli_Ranking, c.cli_Complemento,
-           c.cli_UF, c.cli_TipoCliente, c.cli_ValorSaldoApagar,
+    SELECT c.cli_Sobrenome AS name, c.cli_Nome AS firstname, c.cli_Optins,
+           c.cli_DataUltimaAlteracaoCentral, c.cli_CodigoTitulo AS cli_codigotitulo, c.cli_Ranking,
+           c.cli_Complemento, c.cli_UF, c.cli_TipoCliente, c.cli_ValorSaldoApagar,
            c.cli_CodigoTitulo AS cli_CodigoTitulo1, c.cli_DDD, c.cli_CodigoB2BCliente,
            c.cli_InativoLoja, c.cli_DateOptin, c.cli_OrigineOptin,
            c.cli_CodigoEndProdMsgType AS cli_CodigoEndProdMsgType1,
@@ -1293,22 +1242,16 @@ AS
            c.cli_UpdateBaseDate, c.cli_UpdateBaseOrigine, c.cli_UpdateBaseUser, c.cli_DateBouncesEmail,
            c.cli_ClienteFaturado, c.cli_Bairro, c.cli_NumeroVarChar, c.cli_CPFCNPJ,
            c.cli_DateUpdatedLocal, l.loj_CodigoExterno, l.loj_CodigoTabelaPrecoServico,
-           CONVERT(NVarChar(12), NULL) AS CardIdLong, CONVERT(NVarChar(9), NULL) AS CardIdShort,
-           k.ccl_CodigoBarras AS CardIdFull, k.ccl_DataVencimento AS ExpiryDate,
-           k.ccl_Ativo AS ActivCard, k.ccl_IDCliente AS CustomerUniqueId_taltaTia,
-           CONVERT(BigInt, NULL) AS CustomerUniqueId, CONVERT(BigInt, NULL) AS UniqueIdMELVATIA,
-           CONVERT(NVarChar(50), NULL) AS CustomerStoreId, k.ccl_SaldoCredito AS CreditRemainingAmount,
-           GETDATE() AS CreditRemainingDate, CONVERT(DateTime, NULL) AS DateLastChangeCard,
-           CONVERT(DateTime, NULL) AS CancelationCardDate, CONVERT(DateTime, NULL) AS DateMELVATIASync,
+           k.ccl_IDCliente AS CustomerUniqueId_taltaTia, k.ccl_SaldoCredito AS CreditRemainingAmount,
            k.ccl_DataAtivacao AS DateActivation, k.ccl_Tipo AS TypeCard,
            k.ccl_CodigoLojaAquisicao AS idshopAcquisition,
            k.ccl_CodigoClienteAquisicao AS idcustomerAcquisition,
-           k.ccl_DescontoProduto AS discountproduct, k.ccl_DescontoServico AS discountservice
-    FROM dbo.Cliente c
-    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = c.cli_CodigoBarras
-    LEFT JOIN dbo.Pais p ON p.pai_Codigo = c.cli_Pais
-    LEFT JOIN dbo.Loja l ON l.loj_Codigo = c.cli_CodigoLoja
-    WHERE c.cli_Codigo = @clicode AND c.cli_CodigoLoja = @shopcode
+           k.ccl_DescontoProduto AS discountproduct, k.ccl_DescontoServico AS discountservice, v.*
+    FROM dbo.vWS_CustomerCard v
+    INNER JOIN dbo.Cliente c ON c.cli_CodigoLoja = v.cli_CodigoLoja AND c.cli_Codigo = v.cli_Codigo
+    LEFT JOIN dbo.CartaoCliente k ON k.ccl_CodigoBarras = v.CardIdFull
+    LEFT JOIN dbo.Loja l ON l.loj_Codigo = v.cli_CodigoLoja
+    WHERE v.cli_Codigo = @clicode AND v.cli_CodigoLoja = @shopcode
 GO
 
 -- The date of the customer's last ticket in the shop, and the shop's external code.

@@ -7,7 +7,6 @@ namespace SqlServerStandIn;
 public static class Engine
 {
     static Dictionary<string, Catalog> catalogs = new(StringComparer.OrdinalIgnoreCase);
-    static readonly object logLock = new();
     static readonly bool trace = !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("STANDIN_TRACE"));
 
     // Run in every new database: string + string, char(n) = text ignoring trailing blanks, datetime rounded to 1/300 s.
@@ -86,7 +85,7 @@ public static class Engine
 
     internal static void Log(string text)
     {
-        lock (logLock) File.AppendAllText("/tmp/sqlserver-standin.log", $"{DateTime.Now:HH:mm:ss.fff} engine: {text}\n");
+        Program.Log(0, "engine: " + text);
     }
 }
 

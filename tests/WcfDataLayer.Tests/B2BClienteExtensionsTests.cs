@@ -97,5 +97,19 @@ namespace WcfDataLayer.Tests
             employee.bfu_ContratoAtivo = '0';
             Assert.Equal("0", employee.To_employeeB2B().status);
         }
+
+        [Fact]
+        public void A_uniform_gives_its_employee_with_or_without_itself()
+        {
+            var employee = new B2BFuncionario { bfu_Codigo = 5, bfu_Ativo = '1', bfu_ContratoAtivo = '1' };
+            employee.B2BCliente = Client(DateTime.Now.AddDays(1), null, '1');
+            var uniform = new B2BUniforme { bun_Codigo = 77, bun_CodigoBarras = "U77" };
+            uniform.B2BFuncionario = employee;
+
+            Assert.Empty(uniform.employeeB2B().uniformes);
+            var profile = uniform.To_customerprofil();
+            Assert.Equal("77", profile.id);
+            Assert.Equal("U77", Assert.Single(profile.employeeB2B.uniformes).barecode);
+        }
     }
 }

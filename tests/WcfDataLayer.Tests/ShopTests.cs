@@ -108,8 +108,8 @@ namespace WcfDataLayer.Tests
         {
             Seed();
             DataManagerMaestro.ConnectionStringMaestro = StandIn.Maestro;
-            File.WriteAllText("C:\\taltatia\\Api5netWeb\\timezoneMapping.xml",
-                "<TimeZoneMapping><Zone Region=\"FR\" WinID=\"Romance Standard Time\"/></TimeZoneMapping>");
+            // The library's mapping file, where the shop locator reads it (one file of that name here).
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "timezoneMapping.xml"), "C:\\taltatia\\Api5netWeb\\timezoneMapping.xml", true);
             return new DataManagerWebAPI();
         }
 
