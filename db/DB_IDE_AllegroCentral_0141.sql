@@ -1394,17 +1394,11 @@ CREATE PROCEDURE dbo.pWebFormulaire_UpdateInfosCustomer
     @IDPais Int,
     @IDPartenaireMsgType Int
 AS
+    EXEC dbo.pValidation_UpdateInfosCustomerByCodeCliAndCodeShop @CodeCli, @CodeShop, @Name, @Telefone, @CP,
+        @DateNaissance, @Sex, @EMail, @Prenom, @OrigineOptin, @AcceptOptin, @IDEndProdMsgType,
+        @IDTicketMsgType, @IDValidationState, @IDInfosMsgType, @IDPais
     UPDATE dbo.Cliente
-    SET cli_Sobrenome = @Name, cli_Telefone = @Telefone, cli_CEP = @CP, cli_DataNascimento = @DateNaissance,
-        cli_CodigoTitulo = @Sex, cli_EMail = @EMail, cli_Nome = @Prenom, cli_OrigineOptin = @OrigineOptin,
-        cli_AcceptOptin = @AcceptOptin, cli_DateOptin = GETDATE(),
-        cli_CodigoEndProdMsgType = ISNULL(@IDEndProdMsgType, cli_CodigoEndProdMsgType),
-        cli_CodigoTicketMsgType = ISNULL(@IDTicketMsgType, cli_CodigoTicketMsgType),
-        cli_CodigoValidationState = ISNULL(@IDValidationState, cli_CodigoValidationState),
-        cli_CodigoPromoMsgType = ISNULL(@IDInfosMsgType, cli_CodigoPromoMsgType),
-        cli_Pais = ISNULL(@IDPais, cli_Pais),
-        cli_CodigoPartenaireMsgType = ISNULL(@IDPartenaireMsgType, cli_CodigoPartenaireMsgType),
-        cli_DataUltimaAlteracaoCentral = GETDATE()
+    SET cli_CodigoPartenaireMsgType = ISNULL(@IDPartenaireMsgType, cli_CodigoPartenaireMsgType)
     WHERE cli_Codigo = @CodeCli AND cli_CodigoLoja = @CodeShop
 GO
 
