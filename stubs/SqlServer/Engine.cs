@@ -9,9 +9,11 @@ public static class Engine
     static Dictionary<string, Catalog> catalogs = new(StringComparer.OrdinalIgnoreCase);
     static readonly bool trace = !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("STANDIN_TRACE"));
 
-    // Run in every new database: string + string, char(n) = text ignoring trailing blanks, datetime rounded to 1/300 s.
+    // Run in every new database: string + string, char(n) = text ignoring trailing blanks, datetime rounded to 1/300 s,
+    // and the collation of every text column: ignoring letter case, as SQL Server's default SQL_Latin1_General_CP1_CI_AS.
     static readonly string[] Setup =
     {
+        "CREATE COLLATION standin_ci (provider = icu, locale = 'und-u-ks-level2', deterministic = false)",
         "CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat)",
         "CREATE FUNCTION standin_eq(bpchar, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = $2::bpchar'",
         "CREATE FUNCTION standin_eq(text, bpchar) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::bpchar = $2'",

@@ -364,7 +364,7 @@ sealed class Session : ISession
             string col = s[p++].Text;
             var type = Sql.ParseType(s, ref p);
             bool notNull = p + 1 < b && s[p].Is("NOT") && s[p + 1].Is("NULL");
-            Exec($"ALTER TABLE {Q(name)} ADD COLUMN {Q(col)} {type.Pg}{(notNull ? " NOT NULL" : "")}");
+            Exec($"ALTER TABLE {Q(name)} ADD COLUMN {Q(col)} {Column(type)}{(notNull ? " NOT NULL" : "")}");
             cols.Add((col, type));
         }
         AddColumns(name, cols);
@@ -398,7 +398,7 @@ sealed class Session : ISession
             }
             string col = s[p++].Text;
             var type = Sql.ParseType(s, ref p);
-            string def = Q(col) + " " + type.Pg;
+            string def = Q(col) + " " + Column(type);
             while (p < b)
             {
                 var k = s[p];
@@ -442,6 +442,9 @@ sealed class Session : ISession
         cat.Tables[name] = table;
         AddColumns(name, cols);
     }
+
+    /// <summary>A column's PostgreSQL type; text compares ignoring letter case (standin_ci, see Engine.Setup).</summary>
+    static string Column(TypeInfo type) => type.Pg + (Values.IsString(type.Type) ? " COLLATE standin_ci" : "");
 
     /// <summary>Records the declared types of the columns of a table.</summary>
     void AddColumns(string name, List<(string Name, TypeInfo Type)> cols)

@@ -109,6 +109,14 @@ sealed class Translator(Catalog cat, Scope scope)
                 case Tk.Word when (k.Is("LEFT") || k.Is("RIGHT")) && next?.IsOp("(") == true:
                     i = Function(t, i, o, clause);
                     break;
+                case Tk.Word when k.Is("LIKE"):
+                    // PostgreSQL runs no LIKE on the case-insensitive standin_ci: ILIKE under the default collation instead
+                    int r = i + 1;
+                    while (r < b && !(t[r].Kind == Tk.Word && Reserved.Contains(t[r].Text) && !t[r].Is("NULL")) && !t[r].IsOp(","))
+                        r = t[r].IsOp("(") ? Sql.Close(t, r) + 1 : r + 1;
+                    o.Add($"ILIKE ({Seq(t, i + 1, r, clause)}) COLLATE \"default\"");
+                    i = r - 1;
+                    break;
                 case Tk.Word when k.Is("ASC") || k.Is("DESC"):
                     o.Add(k.Is("ASC") ? "ASC NULLS FIRST" : "DESC NULLS LAST"); // NULL sorts lowest, as on SQL Server
                     break;

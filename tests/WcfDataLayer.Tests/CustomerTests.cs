@@ -136,6 +136,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal(TYPEMSGENDPROD.FULL_PAYMENT_LESS_PROFILE, max.ENDPRODMSGTYPE);
             Assert.Equal(TYPETICKETMSG.STANDARD, max.TICKETMSGTYPE);
             Assert.Equal(TYPEMSGENDPROD.NO_PAYMENT_LESS_PROFILE, max.INFOSMSGTYPE);
+            Assert.Equal(new[] { 21, 22 }, Manager().GetCustomerByName("zORBAZ", new NTLog()).Select(c => c.IDCUSTOMER));
             Assert.Empty(Manager().GetCustomerByName("H4Nobody", new NTLog()));
         }
 
