@@ -93,8 +93,8 @@ namespace WcfDataLayer
 
 
             // These accumulators hold the shop being built. They are swapped for fresh lists each
-            // time a new loj_Codigo starts. SLCategory and NTSLCategory are created once per call,
-            // so they are shared across all shops in the result.
+            // time a new loj_Codigo starts. SLCategory is created once per call, so it is shared
+            // across all shops in the result; NTSLCategory is renewed with each price list loaded.
             List<SLStore> store = new List<SLStore>();
             // shopcurrentId starts at 0 to mean "no shop open yet", so the first row never flushes
             // an empty record. iCurrency is not reset per shop: a currency other than EUR or CHF
@@ -148,20 +148,18 @@ namespace WcfDataLayer
                             // tree already built.
                             if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
                             {
-                                // The list id passed here comes from the current row, which is the
-                                // first row of the new shop.
-                                if (sh.eml_CodigoTabelaPrecoServico != null)
+                                if (s.priceList != 0)
                                 {
-                                    log.Debug("go  pricelist id : " + sh.eml_CodigoTabelaPrecoServico.Value.ToString());
+                                    log.Debug("go  pricelist id : " + s.priceList.ToString());
                                     // ManageArticles fills NTSLCategory in place and returns the
                                     // filtered rows. The returned rows become the cache whose
                                     // first IDPRICELIST is compared on the next flush.
-                                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, sh.eml_CodigoTabelaPrecoServico.Value);
+                                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), s.priceList);
                                     
                                 }
                                 else
                                 {
-                                    log.Debug("shop sans pricelist : " + sh.loj_Codigo.ToString());
+                                    log.Debug("shop sans pricelist : " + s.idShop.ToString());
                                 }
 
                             }
@@ -170,7 +168,7 @@ namespace WcfDataLayer
 
                             // All three lists are attached by reference. The service and exception
                             // lists are replaced with new instances just below, so they stay with
-                            // this shop. NTSLCategory is the same instance for every shop.
+                            // this shop. NTSLCategory is shared by consecutive shops on the same list.
                             s.servicesOffered = SLOfferedService;
                             s.schedule.special = SLScheduleExceptionString;
                             s.categories = NTSLCategory;
@@ -378,14 +376,14 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     // A category is registered only once per call. Its name comes
                                     // from the first row that introduces it: the translated text
                                     // if there is one, otherwise the French label.
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
 
-                                        if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                            categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                         SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                     }
@@ -487,11 +485,11 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
 
-                                        if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                            categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                         SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                     }
@@ -640,15 +638,15 @@ namespace WcfDataLayer
            
 
             // The last shop is never flushed inside the loop because no row follows it, so it is
-            // added here. The price list is always loaded for it, without the cache check used
-            // inside the loop.
+            // added here. Its price list goes through the same cache check as inside the loop.
             if (store.Count == 0 || store.Count != ShopWebAPIResult.Count)
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
                 // The cast reads s.priceList directly, so this last shop's list id is used even
                 // when its rows carried no price-list code.
-                pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, (int)s.priceList);
+                if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
+                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), (int)s.priceList);
                 s.categories = NTSLCategory;
                 store.Add(s);
             }
@@ -730,22 +728,22 @@ namespace WcfDataLayer
                             // belong to another list id.
                             if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
                             {
-                                if (sh.eml_CodigoTabelaPrecoServico != null)
+                                if (s.priceList != 0)
                                 {
-                                    log.Debug("go  pricelist id : " + sh.eml_CodigoTabelaPrecoServico.Value.ToString());
-                                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, sh.eml_CodigoTabelaPrecoServico.Value);
+                                    log.Debug("go  pricelist id : " + s.priceList.ToString());
+                                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), s.priceList);
 
                                 }
                                 else
                                 {
-                                    log.Debug("shop sans pricelist : " + sh.loj_Codigo.ToString());
+                                    log.Debug("shop sans pricelist : " + s.idShop.ToString());
                                 }
 
                             }
 
 
 
-                            // NTSLCategory is the same instance for every shop in this call.
+                            // NTSLCategory is shared by consecutive shops on the same price list.
                             s.servicesOffered = SLOfferedService;
                             s.schedule.special = SLScheduleExceptionString;
                             s.categories = NTSLCategory;
@@ -927,11 +925,11 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
 
-                                        if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                            categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                         SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                     }
@@ -1020,11 +1018,11 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
 
-                                        if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                            categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                         SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                     }
@@ -1166,12 +1164,13 @@ namespace WcfDataLayer
             }
 
 
-            // Adds the shop still open after the last row, always loading its price list.
+            // Adds the shop still open after the last row, with the same price-list check.
             if (store.Count == 0 || store.Count != ShopWebAPIResult.Count)
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
-                pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, (int)s.priceList);
+                if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
+                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), (int)s.priceList);
                 s.categories = NTSLCategory;
                 store.Add(s);
             }
@@ -1252,15 +1251,15 @@ namespace WcfDataLayer
                             // id changed.
                             if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
                             {
-                                if (sh.eml_CodigoTabelaPrecoServico != null)
+                                if (s.priceList != 0)
                                 {
-                                    log.Debug("go  pricelist id : " + sh.eml_CodigoTabelaPrecoServico.Value.ToString());
-                                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, sh.eml_CodigoTabelaPrecoServico.Value);
+                                    log.Debug("go  pricelist id : " + s.priceList.ToString());
+                                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), s.priceList);
 
                                 }
                                 else
                                 {
-                                    log.Debug("shop sans pricelist : " + sh.loj_Codigo.ToString());
+                                    log.Debug("shop sans pricelist : " + s.idShop.ToString());
                                 }
 
                             }
@@ -1445,11 +1444,11 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
 
-                                        if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                            categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                         SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                     }
@@ -1536,11 +1535,11 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
 
-                                        if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                            categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                         SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                     }
@@ -1686,7 +1685,8 @@ namespace WcfDataLayer
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
-                pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, (int)s.priceList);
+                if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
+                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), (int)s.priceList);
                 s.categories = NTSLCategory;
                 store.Add(s);
             }
@@ -1767,14 +1767,14 @@ namespace WcfDataLayer
                             if (GetCategory) {
                                 if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
                                 {
-                                    if (sh.eml_CodigoTabelaPrecoServico != null)
+                                    if (s.priceList != 0)
                                     {
                                         // A failing price list is logged here so the finished shop
                                         // is still added to the result without categories.
                                         try
                                         {
-                                            log.Debug("go  pricelist id : " + sh.eml_CodigoTabelaPrecoServico.Value.ToString());
-                                            pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, sh.eml_CodigoTabelaPrecoServico.Value);
+                                            log.Debug("go  pricelist id : " + s.priceList.ToString());
+                                            pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), s.priceList);
                                         }
                                         catch(Exception ex)
                                         {
@@ -1785,7 +1785,7 @@ namespace WcfDataLayer
                                     }
                                     else
                                     {
-                                        log.Debug("shop sans pricelist : " + sh.loj_Codigo.ToString());
+                                        log.Debug("shop sans pricelist : " + s.idShop.ToString());
                                     }
 
                                 }
@@ -1981,15 +1981,13 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
-                                        // Categories are registered only when requested. Either
-                                        // way, categoryname for the service below keeps the French
-                                        // label unless an earlier branch translated it.
+                                        // Categories are registered only when requested.
                                         if (GetCategory)
                                         {
-                                            if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                                categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                             SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                         }
@@ -2078,14 +2076,14 @@ namespace WcfDataLayer
                                     {
                                         NTLanCat.Add(new NTLANGUAGES { CODE = srv.adl_Code, TRADUCTION = srv.adl_Description });
                                     }
+                                    if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
+                                        categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
                                     if (SLCategory.Where(sr => sr.id == sh.IDCategory.Value).FirstOrDefault() == null)
                                     {
                                         // Category registration on continuation rows follows the
                                         // same GetCategory rule.
                                         if (GetCategory)
                                         {
-                                            if (NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault() != null)
-                                                categoryname = NTLanCat.Where(sl => sl.CODE == language).FirstOrDefault().TRADUCTION;
 
                                             SLCategory.Add(new SLCategory { id = sh.IDCategory.Value, name = categoryname, imageURL = "", articles = new List<SLArticle>() });
                                         }
@@ -2233,7 +2231,8 @@ namespace WcfDataLayer
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
-                pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory, (int)s.priceList);
+                if (pricelist.Count() == 0 || (pricelist.Count() > 0 && pricelist.First().IDPRICELIST != s.priceList))
+                    pricelist = ManageArticles(language, ldc, iCurrency, NTSLCategory = new List<SLCategory>(), (int)s.priceList);
                 if (GetCategory)
                     s.categories = NTSLCategory;
                 store.Add(s);
@@ -2276,8 +2275,8 @@ namespace WcfDataLayer
 
 
                     // A new category first stores the article still pending, then looks up the
-                    // category by id. An existing entry is reused, so categories created earlier,
-                    // in this call or by a previous shop, receive the articles.
+                    // category by id. An existing entry is reused, so categories created earlier in
+                    // this call receive the articles.
                     if (t.IDCATEGORY != currentcategoryid)
 
                     {

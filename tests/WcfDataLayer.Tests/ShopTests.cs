@@ -13,7 +13,7 @@ namespace WcfDataLayer.Tests
     /// </summary>
     public class ShopTests
     {
-        const int ShopA = 800001, ShopB = 800002, ShopC = 800003, Country = 800001, PriceList = 800101;
+        const int ShopA = 800001, ShopB = 800002, ShopC = 800003, ShopD = 800004, Country = 800001, PriceList = 800101, PriceListB = 800102;
         const string Lang = "enGB";
         static readonly DateTime Closing = new DateTime(2021, 3, 4);
         static bool seeded;
@@ -23,10 +23,10 @@ namespace WcfDataLayer.Tests
             StandIn.Insert(StandIn.Central, table, namesAndValues);
         }
 
-        static void Shop(int code, string externalCode, string name, char active, string lat, string lon)
+        static void Shop(int code, string externalCode, string name, char active, string lat, string lon, int country = Country)
         {
             Insert("Loja", "loj_Codigo", code, "loj_Nome", name, "loj_CodigoExterno", externalCode, "loj_Endereco", "1 rue " + name,
-                "loj_Cidade", "Paris", "loj_UF", "FR", "loj_CEP", "75 001", "loj_Telefone", "0102030405", "loj_Pais", Country,
+                "loj_Cidade", "Paris", "loj_UF", "FR", "loj_CEP", "75 001", "loj_Telefone", "0102030405", "loj_Pais", country,
                 "loj_EMail", "shop@h8.test", "loj_Ativo", active.ToString(), "loj_DataLimiteUsoSistema", new DateTime(2030, 1, 1),
                 "loj_TipoOperacao", "N", "loj_Cadastra", "1", "loj_DataUltimaRemessa", new DateTime(2021, 5, 6));
             Insert("Unidade", "uni_Codigo", code, "uni_TipoUnidade", "L", "uni_GoogleMapsLatitude", lat, "uni_GoogleMapsLongitude", lon,
@@ -61,8 +61,12 @@ namespace WcfDataLayer.Tests
             Shop(ShopA, "H8-A", "Opera", '1', "48.85", "2.35");
             Shop(ShopB, "H8-B", "Bellecour", '1', "45.76", "4.83");
             Shop(ShopC, "H8-C", "Closed", '0', "48.85", "2.35");
+            // Shop D is in a country whose company has another price list.
+            Insert("Pais", "pai_Codigo", 800002, "pai_CodigoDDI", 41, "pai_Nome", "Pays H9", "pai_Ativo", "1", "pai_CodigoEmpresaloja", 800002, "pai_CodigoISO", "Z8");
+            Insert("EmpresaLoja", "eml_CodigoEmpresa", 800002, "eml_CodigoTabelaPrecoServico", PriceListB);
+            Shop(ShopD, "H8-D", "Zurich", '1', "47.37", "8.54", 800002);
 
-            // Shop A offers a service in a subcategory and one without; open Monday, closed Sunday; one
+            // Shop A offers two services in a subcategory and one without; open Monday, closed Sunday; one
             // special date to come and one past.
             Insert("CategoryShop", "IDCategory", 800001, "LibelleCategoryFR", "Pressing", "LibelleCategoryUK", "Dry cleaning");
             Insert("SubCategoryShop", "IDSubCategory", 800001, "IDCategory", 800001, "LibelleSubCategoryFR", "Chemises", "LibelleSubCategoryUK", "Shirts");
@@ -70,6 +74,8 @@ namespace WcfDataLayer.Tests
             Insert("ServicesShop", "IDService", 800002, "ServiceFR", "Retouche", "ServiceUK", "Alterations", "Picto", "r.png");
             Insert("UnidadeServicesShop", "uss_UniCodigo", ShopA, "uss_IDService", 800001);
             Insert("UnidadeServicesShop", "uss_UniCodigo", ShopA, "uss_IDService", 800002);
+            Insert("ServicesShop", "IDService", 800003, "IDSubCategory", 800001, "ServiceFR", "Repassage", "ServiceUK", "Ironing", "Picto", "p.png");
+            Insert("UnidadeServicesShop", "uss_UniCodigo", ShopA, "uss_IDService", 800003);
             Insert("ScheduleShop", "sch_UniCodigo", ShopA, "DayID", 1, "Periode1OpenSchedule", "0900", "Periode1CloseSchedule", "1200",
                 "Periode2OpenSchedule", "1400", "Periode2CloseSchedule", "1900", "ClosedSchedule", false);
             Insert("ScheduleShop", "sch_UniCodigo", ShopA, "DayID", 7, "Periode1OpenSchedule", "0000", "Periode1CloseSchedule", "0000",
@@ -91,6 +97,13 @@ namespace WcfDataLayer.Tests
                 "tsi_MobileCategory", 800101);
             foreach (var (type, text) in new[] { ("ART", "Shirt EN"), ("SRV", "Cleaning EN"), ("CAT", "Shirts EN") })
                 Insert("Traducao", "tra_Tipo", type, "tra_Codigo", 800101, "tra_Idioma", Lang, "tra_Texto", text);
+            // Shop D's price list: the same shirt in another category.
+            Insert("TabelaPrecoServico", "tps_Codigo", PriceListB, "tps_CodigoEmpresaLoja", 800002, "tps_Nome", "Tarifs H9", "tps_Ativo", "1", "tps_TaxaImposto", 8m);
+            Insert("MobileCategory", "mca_Codigo", 800102, "mca_Nome", "Linge");
+            Insert("TabelaPrecoServicoItem", "tsi_CodigoTabelaPrecoServico", PriceListB, "tsi_CodigoServico", 800101, "tsi_CodigoPeca", 800101,
+                "tsi_Valor", 4m, "tsi_ServicoPadrao", "1", "tsi_TipoMedida", "U", "tsi_Mobile", true, "tsi_MobileOrdem", 1, "tsi_Exclusion", false,
+                "tsi_MobileCategory", 800102);
+            Insert("Traducao", "tra_Tipo", "CAT", "tra_Codigo", 800102, "tra_Idioma", Lang, "tra_Texto", "Linen EN");
             seeded = true;
         }
 
@@ -147,7 +160,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal("Durand", a.OWNERLASTNAME);
             Assert.True(a.DISPLAY);
             Assert.Equal("http://shops.example/INFOSHOP_WEB/image/a.jpg", a.PICTURESHOP);
-            Assert.Equal(new[] { 800001, 800002 }, a.SERVICESOFFERED.Select(s => s.IDService).OrderBy(i => i));
+            Assert.Equal(new[] { 800001, 800002, 800003 }, a.SERVICESOFFERED.Select(s => s.IDService).OrderBy(i => i));
             var cleaning = a.SERVICESOFFERED.Single(s => s.IDService == 800001);
             Assert.Equal("Shirts", cleaning.SubCategoryUK);
             Assert.Equal("Cleaning EN", cleaning.SERVICELANG.Single().TRADUCTION);
@@ -193,6 +206,8 @@ namespace WcfDataLayer.Tests
             Assert.StartsWith("2021-05-06T07:08:09", store.updateTime);
             Assert.Equal("Cleaning EN", store.servicesOffered.Single(s => s.id == 800001).description);
             Assert.Equal("Retouche", store.servicesOffered.Single(s => s.id == 800002).description);
+            // Both services of category 800001 carry its translation.
+            Assert.Equal(new[] { "Dry cleaning EN", "Dry cleaning EN" }, store.servicesOffered.Where(s => s.id != 800002).Select(s => s.category));
             Assert.Contains("T09:00:00", store.schedule.monday.Period1Open);
             Assert.True(store.schedule.sunday.closed);
             Assert.Single(store.schedule.special);
@@ -210,13 +225,18 @@ namespace WcfDataLayer.Tests
         {
             var api = WebApi();
 
-            Assert.Equal(new[] { ShopA }, api.GetShopsBylatAndlon(StandIn.Central, Lang, new NTLog(), 1, "48.85", "2.35").Select(s => s.idShop));
+            // Shops A and B share their price list, each article once.
+            var near = api.GetShopsBylatAndlon(StandIn.Central, Lang, new NTLog(), 2, "48.85", "2.35");
+            Assert.Equal(new[] { ShopA, ShopB }, near.Select(s => s.idShop));
+            Assert.All(near, s => Assert.Single(s.categories.Single(c => c.id == 800101).articles));
             // Within 10 km of Lyon there is shop B only, however many are asked for.
             Assert.Equal(new[] { ShopB }, api.GetShopsBylatAndlonWithLimit(StandIn.Central, Lang, new NTLog(), 5, "45.75", "4.84", 10m).Select(s => s.idShop));
 
             var all = api.GetListShopsActive(StandIn.Central, Lang, new NTLog(), true);
             Assert.DoesNotContain(all, s => s.idShop == ShopC);
-            Assert.Contains(all.Single(s => s.idShop == ShopA).categories, c => c.id == 800101);
+            // Each shop gets the categories of its own price list.
+            Assert.Equal(new[] { 800101L }, all.Single(s => s.idShop == ShopA).categories.Select(c => c.id));
+            Assert.Equal(new[] { 800102L }, all.Single(s => s.idShop == ShopD).categories.Select(c => c.id));
             Assert.Null(api.GetListShopsActive(StandIn.Central, Lang, new NTLog(), false).Single(s => s.idShop == ShopA).categories);
         }
 
