@@ -2257,6 +2257,7 @@ CREATE TABLE dbo.TicketPeca (
     tkp_Quantidade Float,
     tkp_Status Char(1) NOT NULL,
     tkp_DataEntrega DateTime,
+    tkp_CodigoOperadorEntregou Int,
     tkp_DataProducao DateTime,
     tkp_DataUltimaAlteracaoStatus DateTime,
     PRIMARY KEY (tkp_CodigoLoja, tkp_NumeroSerie, tkp_NumeroTicket, tkp_NumeroItem)
@@ -2422,6 +2423,7 @@ GO
 CREATE TABLE dbo.Produto (
     pro_Codigo Int NOT NULL,
     pro_Nome VarChar(100) NOT NULL,
+    pro_CodigoUniversal NVarChar(20),
     PRIMARY KEY (pro_Codigo)
 );
 GO
@@ -2438,6 +2440,10 @@ CREATE TABLE dbo.TicketProduto (
     tpr_OrigemDesconto NVarChar(200),
     tpr_CodigoDesconto Int,
     tpr_RoundDiff Float,
+    tpr_PrecoUnitario Money,
+    tpr_DescontoUnitario Money,
+    tpr_PctImpostoVAT Money,
+    tpr_ValorVATSobreValorOriginalDesconto Money,
     PRIMARY KEY (tpr_CodigoLoja, tpr_NumeroSerie, tpr_NumeroTicket, tpr_NumeroItem)
 );
 GO
@@ -2460,7 +2466,9 @@ CREATE TABLE dbo.LogComunicacaoCliente (
 GO
 
 -- One row per service of a piece of a valid (not cancelled) ticket, with its ticket, shop,
--- customer, article, service, discount and promotion: the rows of the ticket lists (LISTTCK).
+-- customer, article, service, discount and promotion, and one row per product of the ticket
+-- (produit 'O', pea_Codigo 0): the rows of the ticket lists (LISTTCK). OpeCreate is the operator
+-- who issued the ticket, OpeDelivery the one who delivered the piece.
 CREATE VIEW dbo.vWS_TicketLines AS
 SELECT c.cli_Sobrenome, t.tck_CodigoCliente AS cli_Codigo, t.tck_Serie, t.tck_Numero, t.tck_DataEmissao, t.tck_CodigoLoja,
     l.loj_CodigoExterno, t.tck_TotalPecas, t.tck_TotalPecasEntregues, t.tck_TotalServicos, t.tck_TotalProdutos,
@@ -2473,7 +2481,7 @@ SELECT c.cli_Sobrenome, t.tck_CodigoCliente AS cli_Codigo, t.tck_Serie, t.tck_Nu
     d.des_CodigoUniversal AS UCC1, CAST(NULL AS NVarChar(100)) AS svr_Nome1, CAST(NULL AS VarChar(20)) AS svr_CodigoUniversal1,
     r.prc_Nome, s.tps_CodigoPromocaoDesconto, CAST(NULL AS VarChar(20)) AS PRUC, p.tkp_Status, s.tps_NumeroItem,
     s.tps_Sequencia, s.tps_OrigemDesconto, CAST('N' AS VarChar(1)) AS produit, p.tkp_DataEntrega AS DateDelivery,
-    p.tkp_DataProducao AS DateProduction, CAST(NULL AS VarChar(120)) AS OpeCreate, CAST(NULL AS VarChar(120)) AS OpeDelivery,
+    p.tkp_DataProducao AS DateProduction, CAST(oc.oll_Nome AS VarChar(120)) AS OpeCreate, CAST(od.oll_Nome AS VarChar(120)) AS OpeDelivery,
     s.tps_Diversos AS Divers, CAST(NULL AS Money) AS CAABO, a.pea_TipoArtigo AS TypeArt,
     ISNULL(s.tps_QtdPecasQuiloPorPrecificacao, 0) AS qtyKG, ISNULL(s.tps_QtdPecasCestoPorPrecificacao, 0) AS qtyBag,
     t.tck_DataPrevista AS DateScheduleDelivery, t.tck_ArredondamentoValorFinal AS roundfinal,
@@ -2490,18 +2498,44 @@ FROM dbo.Ticket t
     LEFT JOIN dbo.Desconto d ON d.des_CodigoEmpresaLoja = t.tck_CodigoLoja AND d.des_Codigo = s.tps_CodigoDesconto
     LEFT JOIN dbo.Promocao r ON r.prc_Codigo = s.tps_CodigoPromocaoDesconto
     LEFT JOIN dbo.B2BClienteOcupacaoTransportador o ON o.bot_CodigoClienteB2B = t.tck_CodigoClienteB2B AND o.bot_CodigoPeca = a.pea_Codigo
+    LEFT JOIN dbo.OperadorLoja oc ON oc.oll_CodigoLoja = t.tck_CodigoLoja AND oc.oll_CodigoOperador = t.tck_CodigoOperadorEmitiu
+    LEFT JOIN dbo.OperadorLoja od ON od.oll_CodigoLoja = p.tkp_CodigoLoja AND od.oll_CodigoOperador = p.tkp_CodigoOperadorEntregou
+WHERE t.tck_DataAnulacao IS NULL
+UNION ALL
+SELECT c.cli_Sobrenome, t.tck_CodigoCliente, t.tck_Serie, t.tck_Numero, t.tck_DataEmissao, t.tck_CodigoLoja,
+    l.loj_CodigoExterno, t.tck_TotalPecas, t.tck_TotalPecasEntregues, t.tck_TotalServicos, t.tck_TotalProdutos,
+    t.tck_ValorTotalProdutos, t.tck_ValorTotalImpostoVAT, t.tck_ValorTotalServicos, CAST(NULL AS Money),
+    tp.tpr_Quantidade, CAST(NULL AS Float), tp.tpr_PrecoUnitario,
+    tp.tpr_DescontoUnitario, tp.tpr_PctImpostoVAT, tp.tpr_ValorVATSobreValorOriginalDesconto, tp.tpr_CodigoDesconto,
+    tp.tpr_ValorDescontoSobreValorOriginal, 0, pr.pro_Nome, pr.pro_CodigoUniversal,
+    CAST(NULL AS NVarChar(100)), CAST(NULL AS Int), CAST(NULL AS VarChar(100)), CAST(NULL AS NVarChar(20)),
+    CAST(NULL AS NVarChar(100)), d.des_Nome, d.des_Desconto,
+    d.des_CodigoUniversal, CAST(NULL AS NVarChar(100)), CAST(NULL AS VarChar(20)),
+    CAST(NULL AS NVarChar(100)), CAST(NULL AS Int), CAST(NULL AS VarChar(20)), CAST(NULL AS Char(1)), tp.tpr_NumeroItem,
+    CAST(NULL AS SmallInt), tp.tpr_OrigemDesconto, CAST('O' AS VarChar(1)), CAST(NULL AS DateTime),
+    CAST(NULL AS DateTime), CAST(oc.oll_Nome AS VarChar(120)), CAST(NULL AS VarChar(120)),
+    CAST(NULL AS Char(1)), CAST(NULL AS Money), CAST(NULL AS Char(1)), 0, 0,
+    t.tck_DataPrevista, t.tck_ArredondamentoValorFinal, CAST(NULL AS DateTime), CAST(NULL AS VarChar(120)),
+    t.tck_Posicao, CAST(NULL AS Int)
+FROM dbo.Ticket t
+    INNER JOIN dbo.Loja l ON l.loj_Codigo = t.tck_CodigoLoja
+    LEFT JOIN dbo.Cliente c ON c.cli_CodigoLoja = t.tck_CodigoLoja AND c.cli_Codigo = t.tck_CodigoCliente
+    INNER JOIN dbo.TicketProduto tp ON tp.tpr_CodigoLoja = t.tck_CodigoLoja AND tp.tpr_NumeroSerie = t.tck_Serie AND tp.tpr_NumeroTicket = t.tck_Numero
+    INNER JOIN dbo.Produto pr ON pr.pro_Codigo = tp.tpr_CodigoProduto
+    LEFT JOIN dbo.Desconto d ON d.des_CodigoEmpresaLoja = t.tck_CodigoLoja AND d.des_Codigo = tp.tpr_CodigoDesconto
+    LEFT JOIN dbo.OperadorLoja oc ON oc.oll_CodigoLoja = t.tck_CodigoLoja AND oc.oll_CodigoOperador = t.tck_CodigoOperadorEmitiu
 WHERE t.tck_DataAnulacao IS NULL
 GO
 
 -- Ticket lists: the lines of the tickets issued in a period (whole days), by line status
 -- (from DateDebut to DateFin) and shop, whose line status changed in a period, of a customer.
--- Lines come ticket by ticket, piece by piece, as the callers group them.
+-- Lines come ticket by ticket, piece by piece and then product by product, as the callers group them.
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_Dates
     @DateDebut DateTime, @DateFin DateTime
 AS
 SELECT * FROM dbo.vWS_TicketLines
 WHERE tck_DataEmissao >= @DateDebut AND tck_DataEmissao < DATEADD(day, 1, @DateFin)
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
 GO
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_Dates_Status_A
     @DateDebut DateTime, @DateFin DateTime
@@ -2571,14 +2605,14 @@ CREATE PROCEDURE dbo.pWS_GetListTickets_By_CustomerName
 AS
 SELECT * FROM dbo.vWS_TicketLines
 WHERE cli_Sobrenome LIKE @Name + '%'
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
 GO
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClient
     @CodeClient BigInt, @CodeShop Int
 AS
 SELECT * FROM dbo.vWS_TicketLines
 WHERE cli_Codigo = @CodeClient AND tck_CodigoLoja = @CodeShop
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
 GO
 -- The same lines in the shape of the lists with discount lines; the payments are read apart.
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClientYBR
@@ -2598,7 +2632,7 @@ SELECT cli_Sobrenome, cli_Codigo, tck_Serie, tck_Numero, tck_DataEmissao, tck_Co
     DateScheduleDelivery, roundfinal, SlotNumber, OccupationConvoyer
 FROM dbo.vWS_TicketLines
 WHERE cli_Codigo = @CodeClient AND tck_CodigoLoja = @CodeShop
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
 GO
 -- The same lines for the mobile app; with sub-lots, each piece with the number of its sub-lot.
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClient_ForAPPB2C
@@ -2616,7 +2650,7 @@ SELECT cli_Sobrenome, cli_Codigo, tck_Serie, tck_Numero, tck_DataEmissao, tck_Co
     OccupationConvoyer
 FROM dbo.vWS_TicketLines
 WHERE cli_Codigo = @CodeClient AND tck_CodigoLoja = @CodeShop
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
 GO
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClient_ForAPPB2C__WithSublot
     @CodeClient BigInt, @CodeShop Int
@@ -2634,9 +2668,9 @@ SELECT v.cli_Sobrenome, v.cli_Codigo, v.tck_Serie, v.tck_Numero, v.tck_DataEmiss
     CAST(ISNULL(CAST(b.sbl_Numero AS VarChar(10)), '') AS VarChar(10)) AS sublotnumber
 FROM dbo.vWS_TicketLines v
     LEFT JOIN dbo.SubLot b ON b.sbl_CodigoLoja = v.tck_CodigoLoja AND b.sbl_NumeroSerieTicket = v.tck_Serie
-        AND b.sbl_NumeroTicket = v.tck_Numero AND b.sbl_NumeroItem = v.tps_NumeroItem
+        AND b.sbl_NumeroTicket = v.tck_Numero AND b.sbl_NumeroItem = v.tps_NumeroItem AND v.produit = 'N'
 WHERE v.cli_Codigo = @CodeClient AND v.tck_CodigoLoja = @CodeShop
-ORDER BY v.tck_CodigoLoja, v.tck_Serie, v.tck_Numero, v.tps_NumeroItem, v.tps_Sequencia
+ORDER BY v.tck_CodigoLoja, v.tck_Serie, v.tck_Numero, v.produit, v.tps_NumeroItem, v.tps_Sequencia
 GO
 
 -- The payments of a ticket, with the name of their form of payment.
@@ -3006,16 +3040,6 @@ CREATE TABLE dbo.TicketPecaObservacaoDefeito (
     tpo_CodigoObservacaoDefeito int NOT NULL,
     PRIMARY KEY (tpo_CodigoLoja, tpo_NumeroSerie, tpo_NumeroTicket, tpo_NumeroItem, tpo_CodigoObservacaoDefeito)
 )
-GO
-
-ALTER TABLE dbo.Produto ADD pro_CodigoUniversal nvarchar(20) NULL
-GO
-
-ALTER TABLE dbo.TicketProduto ADD
-    tpr_PrecoUnitario money NULL,
-    tpr_DescontoUnitario money NULL,
-    tpr_PctImpostoVAT money NULL,
-    tpr_ValorVATSobreValorOriginalDesconto money NULL
 GO
 
 -- The orders whose ticket is made and not yet notified (state 2, IDLkpState.Notification): one

@@ -65,7 +65,7 @@ namespace WcfDataLayer.Tests
         public static void Seed()
         {
             if (seeded) return;
-            foreach (var table in new[] { "LogComunicacaoCliente:lcc_CodigoLoja", "FluxoCaixa:fcx_CodigoLoja", "TicketProduto:tpr_CodigoLoja",
+            foreach (var table in new[] { "LogComunicacaoCliente:lcc_CodigoLoja", "FluxoCaixa:fcx_CodigoLoja", "TicketProduto:tpr_CodigoLoja", "OperadorLoja:oll_CodigoLoja",
                 "TicketPecaServico:tps_CodigoLoja", "TicketPeca:tkp_CodigoLoja", "SubLot:sbl_CodigoLoja", "Ticket:tck_CodigoLoja", "Cliente:cli_CodigoLoja",
                 "Loja:loj_Codigo", "Pais:pai_Codigo", "ClienteTitulo:clu_CodigoEmpresaLoja", "Peca:pea_Codigo", "Servico:svr_Codigo",
                 "Produto:pro_Codigo", "FormaPagamento:fpg_Codigo", "Desconto:des_CodigoEmpresaLoja", "Promocao:prc_Codigo",
@@ -95,8 +95,11 @@ namespace WcfDataLayer.Tests
             Insert("B2BClienteOcupacaoTransportador", "bot_CodigoClienteB2B", 600001, "bot_CodigoPeca", 600001, "bot_PctOcupacao", 125.0);
             Insert("FormaPagamento", "fpg_Codigo", 600001, "fpg_Nome", "Carte600", "fpg_PossuiTroco", "0");
             Insert("FormaPagamento", "fpg_Codigo", 600002, "fpg_Nome", "Especes600", "fpg_PossuiTroco", "1");
-            Insert("Produto", "pro_Codigo", 600001, "pro_Nome", "Cintre600");
-            Insert("Produto", "pro_Codigo", 600002, "pro_Nome", "Housse600");
+            Insert("Produto", "pro_Codigo", 600001, "pro_Nome", "Cintre600", "pro_CodigoUniversal", "P600001");
+            Insert("Produto", "pro_Codigo", 600002, "pro_Nome", "Housse600", "pro_CodigoUniversal", "P600002");
+            // Operator 1 of shop 600001 issues its tickets.
+            Insert("OperadorLoja", "oll_CodigoLoja", Shop, "oll_CodigoOperador", 1, "oll_Nome", "Marc600", "oll_NomeCompleto", "Marc600 H6",
+                "oll_Senha", "pw", "oll_CodigoBarrasOperadorCentral", "H6OP1");
 
             // 600101: a shirt cleaned and ironed (with a discount) and trousers cleaned (with a promotion), status A.
             Ticket(Shop, 600101, Customer, Day.AddHours(10).AddMinutes(15), 15m, "tck_TotalPecas", 2, "tck_TotalServicos", 3, "tck_TotalProdutos", 3,
@@ -106,9 +109,12 @@ namespace WcfDataLayer.Tests
             Piece(600101, 2, 600002, "A", new object[] { 600001, 7m, "tps_CodigoPromocaoDesconto", 600001, "tps_ValorDescontoSobreValorOriginal", 0.5m });
             Payment(600001, 600101, 600001, 10m, "C", "A", 16);
             Payment(600002, 600101, null, 3.5m, "C", "S", 17);
-            foreach (var (item, product, qty, value) in new[] { (1, 600001, 2.0, 0.5m), (2, 600001, 1.0, 0.5m), (3, 600002, 1.0, 4m) })
-                Insert("TicketProduto", "tpr_CodigoLoja", Shop, "tpr_NumeroSerie", 1, "tpr_NumeroTicket", 600101, "tpr_NumeroItem", (short)item,
-                    "tpr_CodigoProduto", product, "tpr_Quantidade", qty, "tpr_ValorOriginalTabela", value,
+            // Its products: hangers on two lines and a garment bag (with a discount and VAT); 600108 has a garment bag alone.
+            foreach (var (number, item, product, qty, value) in new[] { (600101, 1, 600001, 2.0, 0.5m), (600101, 2, 600001, 1.0, 0.5m),
+                (600101, 3, 600002, 1.0, 4m), (600108, 1, 600002, 1.0, 4m) })
+                Insert("TicketProduto", "tpr_CodigoLoja", Shop, "tpr_NumeroSerie", 1, "tpr_NumeroTicket", number, "tpr_NumeroItem", (short)item,
+                    "tpr_CodigoProduto", product, "tpr_Quantidade", qty, "tpr_ValorOriginalTabela", value, "tpr_PrecoUnitario", value,
+                    "tpr_PctImpostoVAT", item == 3 ? 20m : (object)null, "tpr_ValorVATSobreValorOriginalDesconto", item == 3 ? 0.6m : (object)null,
                     "tpr_CodigoDesconto", item == 3 ? 600001 : (object)null, "tpr_OrigemDesconto", item == 3 ? "Fidelite600" : null,
                     "tpr_ValorDescontoSobreValorOriginal", item == 3 ? 0.4m : (object)null, "tpr_RoundDiff", item == 3 ? 0.01 : (object)null);
 
@@ -129,6 +135,8 @@ namespace WcfDataLayer.Tests
             // 600106: delivered home, the customer not told yet; 600107: sent to the CRM.
             Ticket(Shop, 600106, Customer, DateTime.Now, 0m, "tck_ValorTaxaAdicionalDelivery", 5m);
             Ticket(Shop, 600107, Customer, Day, 0m, "tck_CRMDateExport", Day);
+            // 600108: products only, of another customer.
+            Ticket(Shop, 600108, 600003, Day.AddHours(12), 0m, "tck_TotalPecas", 0, "tck_TotalServicos", 0, "tck_TotalProdutos", 1, "tck_ValorTotalProdutos", 4m);
 
             // The second account: an old ticket (status A) and a recent one, both sent to the CRM; it takes no SMS nor e-mail.
             Ticket(OtherShop, 600201, Linked, Day.AddHours(11), 5m, "tck_CRMDateExport", Day);
@@ -162,16 +170,24 @@ namespace WcfDataLayer.Tests
             // The end day counts whole, whatever its time.
             var list = TicketSeed.Manager().GetListTicketsByDates(TicketSeed.Day.AddHours(18), TicketSeed.Day.AddDays(1).AddHours(8), new NTLog());
 
-            Assert.Equal(new[] { 600101, 600102, 600201 }, TicketSeed.Ids(list));
+            Assert.Equal(new[] { 600101, 600102, 600108, 600201 }, TicketSeed.Ids(list));
             var t = list.Single(x => x.IDTICKET == 600101);
-            Assert.Equal(new object[] { "FR6001", 600001, 600001, 1, STATUSTICKET.NewTicket, 2, 3, 3, 13.50m, 20.10m, 20.10m, 2.50m, "40|41|42" },
+            Assert.Equal(new object[] { "FR6001", 600001, 600001, 1, STATUSTICKET.NewTicket, 2, 3, 3, 18.60m, 20.10m, 20.10m, 2.50m, "40|41|42" },
                 new object[] { t.CODESHOP, t.IDSHOP, t.IDCUSTOMER, t.SERIALNUMBER, t.STATUS, t.TOTALNUMBERARTICLES, t.TOTALNUMBERSERVICES,
                     t.TOTALNUMBERPRODUCTS, t.TOTALPRICE, t.TOTALPRICEORIGINAL, t.TOTALPRICETICKET, t.TOTALTAXPRICE, t.PRODUCTIONSLOTS });
-            Assert.Equal(new[] { "Chemise600:UC600001:1", "Pantalon600:UC600002:1" }, t.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
+            // The products follow the pieces; the two lines of hangers make one article.
+            Assert.Equal(new[] { "Chemise600:UC600001:1", "Pantalon600:UC600002:1", "Cintre600:P600001:3", "Housse600:P600002:1" },
+                t.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
             var services = t.DETAILSTICKET.SelectMany(d => d.NTARTICLESERVICELIST).ToList();
-            Assert.Equal(new[] { "S600001 Nettoyage600 5.00 | 0.00 | 0.00", "S600002 Repassage600 3.00 |Fidelite600 -1.00 | 0.00", "S600001 Nettoyage600 7.00 | 0.00 |Printemps600 -0.50" },
+            Assert.Equal(new[] { "S600001 Nettoyage600 5.00 | 0.00 | 0.00", "S600002 Repassage600 3.00 |Fidelite600 -1.00 | 0.00", "S600001 Nettoyage600 7.00 | 0.00 |Printemps600 -0.50",
+                    "  1.00 | 0.00 | 0.00", "  0.50 | 0.00 | 0.00", "  4.00 |Fidelite600 -0.40 | 0.00" },
                 services.Select(s => $"{s.UCSERVICE} {s.TITLESERVICE} {s.PRICE:0.00} |{s.DISCOUNTNAME} {s.DISCOUNTVALUE:0.00} |{s.PROMONAME} {s.PROMOVALUE:0.00}"));
-            Assert.Equal(new[] { 0.83m, 20m }, new[] { services[0].TAX, services[0].TAXRATE });
+            Assert.Equal(new[] { 0.83m, 20m, 0.6m, 20m }, new[] { services[0].TAX, services[0].TAXRATE, services[5].TAX, services[5].TAXRATE });
+            // A ticket of products only is listed too; the issuing operator is the one of the ticket's shop.
+            var b = list.Single(x => x.IDTICKET == 600108);
+            Assert.Equal(new[] { "Housse600:P600002:1" }, b.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
+            Assert.Equal(4.00m, b.TOTALPRICE);
+            Assert.Equal(new[] { "Marc600", "Marc600", null }, new[] { t, b, list.Single(x => x.IDTICKET == 600201) }.Select(x => x.OPERATORCREATE));
             Assert.All(t.DETAILSTICKET, d => Assert.All(d.NTARTICLESERVICELIST, s => Assert.Equal(d.ID, s.IDART)));
             // The payment without a form of payment is the shop's prepayment, named in the shop's language.
             Assert.Equal(new[] { "Carte600 10.00", "Prépraiement 3.50" }, t.PAYMENTSTICKET.Select(p => p.PAYMENTDESCRIPTION + " " + p.PAYMENTAMOUNT.ToString("0.00")));
@@ -252,9 +268,10 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new[] { 600101, 600102, 600104, 600105, 600202 }, TicketSeed.Ids(list));
             var t = list[0];
             Assert.Equal(new[] { "Nettoyage600 5.00 S600001", "Repassage600 3.00 S600002", "Fidelite600 -1.00 D600001", "|",
-                    "Nettoyage600 7.00 S600001", "Printemps600 -0.50 ", "|" },
+                    "Nettoyage600 7.00 S600001", "Printemps600 -0.50 ", "|", " 1.00 ", " 0.50 ", "|", " 4.00 ", "Fidelite600 -0.40 D600001", "|" },
                 t.DETAILSTICKET.SelectMany(d => d.NTARTICLESERVICELIST.Select(s => $"{s.TITLESERVICE} {s.PRICE:0.00} {s.UCSERVICE}").Concat(new[] { "|" })));
-            Assert.Equal(new object[] { 13.50m, STATUSTICKET.NewTicket, "40|41|42", 2 }, new object[] { t.TOTALPRICE, t.STATUS, t.PRODUCTIONSLOTS, t.PAYMENTSTICKET.Count });
+            // The status is the last line's, here a product's.
+            Assert.Equal(new object[] { 18.60m, STATUSTICKET.ReadyForDelivery, "40|41|42", 2 }, new object[] { t.TOTALPRICE, t.STATUS, t.PRODUCTIONSLOTS, t.PAYMENTSTICKET.Count });
             Assert.Equal(STATUSTICKET.ReadyForDelivery, list[1].STATUS);
             Assert.Equal(7m, list.Last().PAYMENTSTICKET.Single().PAYMENTAMOUNT);
         }
@@ -277,19 +294,20 @@ namespace WcfDataLayer.Tests
 
             Assert.Equal(new[] { "600101", "600102", "600104", "600105" }, list.Select(o => o.id));
             var o1 = list[0];
-            Assert.Equal(new object[] { "EUR", "001600600101", 1350, 1, 600001, 1, 2, 3, 3, 250m },
+            Assert.Equal(new object[] { "EUR", "001600600101", 1860, 3, 600001, 1, 2, 3, 3, 250m },
                 new object[] { o1.currency, o1.ticket_number, o1.price, o1.status, o1.IdShop, o1.serie, o1.totalnumberarticles, o1.totalnumberservices,
                     o1.totalnumberproducts, o1.totaltaxprice });
             Assert.Equal(new object[] { 600001, "FR6001", "Quai600", "0144000600", 2, "Paris", "75001", "1 quai Voltaire", "FR", "SIRET600" },
                 new object[] { o1.store.code, o1.store.id, o1.store.name, o1.store.telephone, o1.store.type, o1.store.address.city,
                     o1.store.address.post_code, o1.store.address.street, o1.store.address.country, o1.store.siret });
-            Assert.Equal(new[] { "Chemise600 x1: Nettoyage600 500 83 20, Repassage600 300 Fidelite600 -100", "Pantalon600 x1: Nettoyage600 700 Printemps600 -50" },
+            Assert.Equal(new[] { "Chemise600 x1: Nettoyage600 500 83 20, Repassage600 300 Fidelite600 -100", "Pantalon600 x1: Nettoyage600 700 Printemps600 -50",
+                    "Cintre600 x3:  100,  50", "Housse600 x1:  400 60 20 Fidelite600 -40" },
                 o1.items.Select(i => $"{i.titlearticle} x{i.quantity}: " + string.Join(", ", i.itemssrv.Select(s =>
                     $"{s.titleservice} {s.price}" + (s.tax != 0 ? $" {s.tax} {s.taxrate}" : "") + (s.discountname != null ? $" {s.discountname} {s.discountvalue}" : "")
                     + (s.promoname != null ? $" {s.promoname} {s.promovalue}" : "")))));
             Assert.Equal(new[] { "Carte600 1000", "Prépraiement 350" }, o1.payments.Select(p => p.paymentdescription + " " + p.paymentamount.ToString("0")));
-            // The status follows the pieces: D is 2, E 3, X 4.
-            Assert.Equal(new[] { 1, 3, 2, 4 }, list.Select(o => o.status));
+            // The status follows the last line: D is 2, E 3, X 4, a product 3.
+            Assert.Equal(new[] { 3, 3, 2, 4 }, list.Select(o => o.status));
         }
 
         [Fact]
@@ -304,8 +322,8 @@ namespace WcfDataLayer.Tests
 
             Assert.Equal(new[] { "600101", "600102", "600104", "600105" }, list.Select(o => o.id));
             Assert.Equal(new[] { 5, 3, 2, 4 }, list.Select(o => o.status));
-            Assert.Equal(new[] { "77", "" }, list[0].items.Select(i => i.sublotnumber));
-            Assert.Equal(1350, list[0].price);
+            Assert.Equal(new[] { "77", "", "", "" }, list[0].items.Select(i => i.sublotnumber));
+            Assert.Equal(1860, list[0].price);
         }
     }
 }
