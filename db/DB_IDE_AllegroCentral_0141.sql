@@ -2529,13 +2529,13 @@ GO
 
 -- Ticket lists: the lines of the tickets issued in a period (whole days), by line status
 -- (from DateDebut to DateFin) and shop, whose line status changed in a period, of a customer.
--- Lines come ticket by ticket, piece by piece and then product by product, as the callers group them.
+-- Lines come ticket by ticket, product by product and then piece by piece, as the callers group them.
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_Dates
     @DateDebut DateTime, @DateFin DateTime
 AS
 SELECT * FROM dbo.vWS_TicketLines
 WHERE tck_DataEmissao >= @DateDebut AND tck_DataEmissao < DATEADD(day, 1, @DateFin)
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit DESC, tps_NumeroItem, tps_Sequencia
 GO
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_Dates_Status_A
     @DateDebut DateTime, @DateFin DateTime
@@ -2605,14 +2605,14 @@ CREATE PROCEDURE dbo.pWS_GetListTickets_By_CustomerName
 AS
 SELECT * FROM dbo.vWS_TicketLines
 WHERE cli_Sobrenome LIKE @Name + '%'
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit DESC, tps_NumeroItem, tps_Sequencia
 GO
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClient
     @CodeClient BigInt, @CodeShop Int
 AS
 SELECT * FROM dbo.vWS_TicketLines
 WHERE cli_Codigo = @CodeClient AND tck_CodigoLoja = @CodeShop
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit DESC, tps_NumeroItem, tps_Sequencia
 GO
 -- The same lines in the shape of the lists with discount lines; the payments are read apart.
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClientYBR
@@ -2632,7 +2632,7 @@ SELECT cli_Sobrenome, cli_Codigo, tck_Serie, tck_Numero, tck_DataEmissao, tck_Co
     DateScheduleDelivery, roundfinal, SlotNumber, OccupationConvoyer
 FROM dbo.vWS_TicketLines
 WHERE cli_Codigo = @CodeClient AND tck_CodigoLoja = @CodeShop
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit DESC, tps_NumeroItem, tps_Sequencia
 GO
 -- The same lines for the mobile app; with sub-lots, each piece with the number of its sub-lot.
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClient_ForAPPB2C
@@ -2650,7 +2650,7 @@ SELECT cli_Sobrenome, cli_Codigo, tck_Serie, tck_Numero, tck_DataEmissao, tck_Co
     OccupationConvoyer
 FROM dbo.vWS_TicketLines
 WHERE cli_Codigo = @CodeClient AND tck_CodigoLoja = @CodeShop
-ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit, tps_NumeroItem, tps_Sequencia
+ORDER BY tck_CodigoLoja, tck_Serie, tck_Numero, produit DESC, tps_NumeroItem, tps_Sequencia
 GO
 CREATE PROCEDURE dbo.pWS_GetListTickets_By_CCodeClient_ForAPPB2C__WithSublot
     @CodeClient BigInt, @CodeShop Int
@@ -2670,7 +2670,7 @@ FROM dbo.vWS_TicketLines v
     LEFT JOIN dbo.SubLot b ON b.sbl_CodigoLoja = v.tck_CodigoLoja AND b.sbl_NumeroSerieTicket = v.tck_Serie
         AND b.sbl_NumeroTicket = v.tck_Numero AND b.sbl_NumeroItem = v.tps_NumeroItem AND v.produit = 'N'
 WHERE v.cli_Codigo = @CodeClient AND v.tck_CodigoLoja = @CodeShop
-ORDER BY v.tck_CodigoLoja, v.tck_Serie, v.tck_Numero, v.produit, v.tps_NumeroItem, v.tps_Sequencia
+ORDER BY v.tck_CodigoLoja, v.tck_Serie, v.tck_Numero, v.produit DESC, v.tps_NumeroItem, v.tps_Sequencia
 GO
 
 -- The payments of a ticket, with the name of their form of payment.

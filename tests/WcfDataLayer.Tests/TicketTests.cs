@@ -175,14 +175,14 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new object[] { "FR6001", 600001, 600001, 1, STATUSTICKET.NewTicket, 2, 3, 3, 18.60m, 20.10m, 20.10m, 2.50m, "40|41|42" },
                 new object[] { t.CODESHOP, t.IDSHOP, t.IDCUSTOMER, t.SERIALNUMBER, t.STATUS, t.TOTALNUMBERARTICLES, t.TOTALNUMBERSERVICES,
                     t.TOTALNUMBERPRODUCTS, t.TOTALPRICE, t.TOTALPRICEORIGINAL, t.TOTALPRICETICKET, t.TOTALTAXPRICE, t.PRODUCTIONSLOTS });
-            // The products follow the pieces; the two lines of hangers make one article.
-            Assert.Equal(new[] { "Chemise600:UC600001:1", "Pantalon600:UC600002:1", "Cintre600:P600001:3", "Housse600:P600002:1" },
+            // The products come before the pieces; the two lines of hangers make one article.
+            Assert.Equal(new[] { "Cintre600:P600001:3", "Housse600:P600002:1", "Chemise600:UC600001:1", "Pantalon600:UC600002:1" },
                 t.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
             var services = t.DETAILSTICKET.SelectMany(d => d.NTARTICLESERVICELIST).ToList();
-            Assert.Equal(new[] { "S600001 Nettoyage600 5.00 | 0.00 | 0.00", "S600002 Repassage600 3.00 |Fidelite600 -1.00 | 0.00", "S600001 Nettoyage600 7.00 | 0.00 |Printemps600 -0.50",
-                    "  1.00 | 0.00 | 0.00", "  0.50 | 0.00 | 0.00", "  4.00 |Fidelite600 -0.40 | 0.00" },
+            Assert.Equal(new[] { "  1.00 | 0.00 | 0.00", "  0.50 | 0.00 | 0.00", "  4.00 |Fidelite600 -0.40 | 0.00",
+                    "S600001 Nettoyage600 5.00 | 0.00 | 0.00", "S600002 Repassage600 3.00 |Fidelite600 -1.00 | 0.00", "S600001 Nettoyage600 7.00 | 0.00 |Printemps600 -0.50" },
                 services.Select(s => $"{s.UCSERVICE} {s.TITLESERVICE} {s.PRICE:0.00} |{s.DISCOUNTNAME} {s.DISCOUNTVALUE:0.00} |{s.PROMONAME} {s.PROMOVALUE:0.00}"));
-            Assert.Equal(new[] { 0.83m, 20m, 0.6m, 20m }, new[] { services[0].TAX, services[0].TAXRATE, services[5].TAX, services[5].TAXRATE });
+            Assert.Equal(new[] { 0.83m, 20m, 0.6m, 20m }, new[] { services[3].TAX, services[3].TAXRATE, services[2].TAX, services[2].TAXRATE });
             // A ticket of products only is listed too; the issuing operator is the one of the ticket's shop.
             var b = list.Single(x => x.IDTICKET == 600108);
             Assert.Equal(new[] { "Housse600:P600002:1" }, b.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
@@ -267,11 +267,11 @@ namespace WcfDataLayer.Tests
 
             Assert.Equal(new[] { 600101, 600102, 600104, 600105, 600202 }, TicketSeed.Ids(list));
             var t = list[0];
-            Assert.Equal(new[] { "Nettoyage600 5.00 S600001", "Repassage600 3.00 S600002", "Fidelite600 -1.00 D600001", "|",
-                    "Nettoyage600 7.00 S600001", "Printemps600 -0.50 ", "|", " 1.00 ", " 0.50 ", "|", " 4.00 ", "Fidelite600 -0.40 D600001", "|" },
+            Assert.Equal(new[] { " 1.00 ", " 0.50 ", "|", " 4.00 ", "Fidelite600 -0.40 D600001", "|", "Nettoyage600 5.00 S600001", "Repassage600 3.00 S600002",
+                    "Fidelite600 -1.00 D600001", "|", "Nettoyage600 7.00 S600001", "Printemps600 -0.50 ", "|" },
                 t.DETAILSTICKET.SelectMany(d => d.NTARTICLESERVICELIST.Select(s => $"{s.TITLESERVICE} {s.PRICE:0.00} {s.UCSERVICE}").Concat(new[] { "|" })));
-            // The status is the last line's, here a product's.
-            Assert.Equal(new object[] { 18.60m, STATUSTICKET.ReadyForDelivery, "40|41|42", 2 }, new object[] { t.TOTALPRICE, t.STATUS, t.PRODUCTIONSLOTS, t.PAYMENTSTICKET.Count });
+            // The status is the pieces', which follow the products.
+            Assert.Equal(new object[] { 18.60m, STATUSTICKET.NewTicket, "40|41|42", 2 }, new object[] { t.TOTALPRICE, t.STATUS, t.PRODUCTIONSLOTS, t.PAYMENTSTICKET.Count });
             Assert.Equal(STATUSTICKET.ReadyForDelivery, list[1].STATUS);
             Assert.Equal(7m, list.Last().PAYMENTSTICKET.Single().PAYMENTAMOUNT);
         }
@@ -294,20 +294,20 @@ namespace WcfDataLayer.Tests
 
             Assert.Equal(new[] { "600101", "600102", "600104", "600105" }, list.Select(o => o.id));
             var o1 = list[0];
-            Assert.Equal(new object[] { "EUR", "001600600101", 1860, 3, 600001, 1, 2, 3, 3, 250m },
+            Assert.Equal(new object[] { "EUR", "001600600101", 1860, 1, 600001, 1, 2, 3, 3, 250m },
                 new object[] { o1.currency, o1.ticket_number, o1.price, o1.status, o1.IdShop, o1.serie, o1.totalnumberarticles, o1.totalnumberservices,
                     o1.totalnumberproducts, o1.totaltaxprice });
             Assert.Equal(new object[] { 600001, "FR6001", "Quai600", "0144000600", 2, "Paris", "75001", "1 quai Voltaire", "FR", "SIRET600" },
                 new object[] { o1.store.code, o1.store.id, o1.store.name, o1.store.telephone, o1.store.type, o1.store.address.city,
                     o1.store.address.post_code, o1.store.address.street, o1.store.address.country, o1.store.siret });
-            Assert.Equal(new[] { "Chemise600 x1: Nettoyage600 500 83 20, Repassage600 300 Fidelite600 -100", "Pantalon600 x1: Nettoyage600 700 Printemps600 -50",
-                    "Cintre600 x3:  100,  50", "Housse600 x1:  400 60 20 Fidelite600 -40" },
+            Assert.Equal(new[] { "Cintre600 x3:  100,  50", "Housse600 x1:  400 60 20 Fidelite600 -40",
+                    "Chemise600 x1: Nettoyage600 500 83 20, Repassage600 300 Fidelite600 -100", "Pantalon600 x1: Nettoyage600 700 Printemps600 -50" },
                 o1.items.Select(i => $"{i.titlearticle} x{i.quantity}: " + string.Join(", ", i.itemssrv.Select(s =>
                     $"{s.titleservice} {s.price}" + (s.tax != 0 ? $" {s.tax} {s.taxrate}" : "") + (s.discountname != null ? $" {s.discountname} {s.discountvalue}" : "")
                     + (s.promoname != null ? $" {s.promoname} {s.promovalue}" : "")))));
             Assert.Equal(new[] { "Carte600 1000", "Prépraiement 350" }, o1.payments.Select(p => p.paymentdescription + " " + p.paymentamount.ToString("0")));
-            // The status follows the last line: D is 2, E 3, X 4, a product 3.
-            Assert.Equal(new[] { 3, 3, 2, 4 }, list.Select(o => o.status));
+            // The status follows the pieces, which come after the products: A is 1, D 2, E 3, X 4.
+            Assert.Equal(new[] { 1, 3, 2, 4 }, list.Select(o => o.status));
         }
 
         [Fact]
@@ -322,7 +322,7 @@ namespace WcfDataLayer.Tests
 
             Assert.Equal(new[] { "600101", "600102", "600104", "600105" }, list.Select(o => o.id));
             Assert.Equal(new[] { 5, 3, 2, 4 }, list.Select(o => o.status));
-            Assert.Equal(new[] { "77", "", "", "" }, list[0].items.Select(i => i.sublotnumber));
+            Assert.Equal(new[] { "", "", "77", "" }, list[0].items.Select(i => i.sublotnumber));
             Assert.Equal(1860, list[0].price);
         }
     }
