@@ -1379,6 +1379,10 @@ namespace WcfDataLayer
 		{
 			get
 			{
+				if (serializing)
+				{
+					return null;
+				}
 				return this._bcl_Password;
 			}
 			set
