@@ -22,7 +22,7 @@ namespace WcfDataLayer
         public string HourClicEnterForm { get; set; }
 
         [DataMember]
-        public DateTime? DateValidationForm { get; set; }
+        public new DateTime? DateValidationForm { get { return base.DateValidationForm; } set { base.DateValidationForm = value; } }
 
         [DataMember]
         public string HourValidationForm { get; set; }
