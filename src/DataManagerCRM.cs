@@ -13,9 +13,10 @@ namespace WcfDataLayer
     public static class DataManagerCRM
     {
         static DataCRMDataContext dc;
+        static readonly object dcLock = new object();
         public static void SetConnectionString(String connection)
         {
-            dc = new DataCRMDataContext(connection);
+            lock (dcLock) dc = new DataCRMDataContext(connection);
         }
 
         public static List<CustomerCRM> ListCustomerCRM(paramsCRM param, NTLog log)
@@ -23,7 +24,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.pWS_CRM_Customers(param.CodeShop, param.Name, param.Email, param.Zipcode, param.Firstname, param.City,param.Phone,param.Phone2,param.Cardnumber).ToList();
+                lock (dcLock) return dc.pWS_CRM_Customers(param.CodeShop, param.Name, param.Email, param.Zipcode, param.Firstname, param.City,param.Phone,param.Phone2,param.Cardnumber).ToList();
             }
             catch (Exception ex)
             {
@@ -36,7 +37,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.pWS_CRM_GetFieldsUpdatedCustomers().ToList();
+                lock (dcLock) return dc.pWS_CRM_GetFieldsUpdatedCustomers().ToList();
             }
             catch (Exception ex)
             {
@@ -91,7 +92,7 @@ namespace WcfDataLayer
                 char? RatingCustomerType = null;
                 if (!String.IsNullOrEmpty(cst.RatingCustomerType))
                     RatingCustomerType = char.Parse(cst.RatingCustomerType);
-                dc.pWS_CRM_Update_Customers(
+                lock (dcLock) dc.pWS_CRM_Update_Customers(
                         cst.IdShop,
                         cst.NClient,
                         cst.Firstname,
@@ -157,7 +158,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                dc.pWS_Customer_Add_Balance(sub.IDCLIENTE, sub.IDOPE, sub.BARECODECARD, sub.ADDBALANCE);
+                lock (dcLock) dc.pWS_Customer_Add_Balance(sub.IDCLIENTE, sub.IDOPE, sub.BARECODECARD, sub.ADDBALANCE);
                 return true;
             }
             catch(Exception ex)
@@ -175,7 +176,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                dc.pWS_Customer_Update_SubcriptionEndDate(sub.IDOPE,sub.ENDDATE);
+                lock (dcLock) dc.pWS_Customer_Update_SubcriptionEndDate(sub.IDOPE,sub.ENDDATE);
                 return true;
             }
             catch (Exception ex)
@@ -192,7 +193,7 @@ namespace WcfDataLayer
                 log.TraceMethod();
                 // Only rows whose cle_Ativo equals 49 are returned. The title and profession lists
                 // use the same test on their own columns.
-                listSchooling = dc.ClienteEscolaridade.Where(ce => ce.cle_Ativo == 49).ToList();
+                lock (dcLock) listSchooling = dc.ClienteEscolaridade.Where(ce => ce.cle_Ativo == 49).ToList();
             }
             catch(Exception ex)
             {
@@ -207,7 +208,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                listTitle = dc.ClienteTitulo.Where(ce => ce.clu_Ativo == 49).ToList();
+                lock (dcLock) listTitle = dc.ClienteTitulo.Where(ce => ce.clu_Ativo == 49).ToList();
             }
             catch (Exception ex)
             {
@@ -222,7 +223,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                listProfessionnal = dc.ClienteProfissao.Where(ce => ce.clp_Ativo == 49).ToList();
+                lock (dcLock) listProfessionnal = dc.ClienteProfissao.Where(ce => ce.clp_Ativo == 49).ToList();
             }
             catch (Exception ex)
             {
@@ -240,7 +241,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.ClienteFormaConhecimento.ToList();
+                lock (dcLock) return dc.ClienteFormaConhecimento.ToList();
             }
             catch (Exception ex)
             {
@@ -253,7 +254,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.ClienteRenda.ToList();
+                lock (dcLock) return dc.ClienteRenda.ToList();
             }
             catch (Exception ex)
             {
@@ -266,7 +267,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.Ranking.ToList();
+                lock (dcLock) return dc.Ranking.ToList();
             }
             catch (Exception ex)
             {
@@ -279,7 +280,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.MsgType.ToList();
+                lock (dcLock) return dc.MsgType.ToList();
             }
             catch (Exception ex)
             {
@@ -295,7 +296,7 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                return dc.MsgType.ToList();
+                lock (dcLock) return dc.MsgType.ToList();
             }
             catch (Exception ex)
             {
@@ -308,7 +309,8 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                List<TicketMsgType> listTicket = dc.TicketMsgType.ToList();
+                List<TicketMsgType> listTicket;
+                lock (dcLock) listTicket = dc.TicketMsgType.ToList();
                 return listTicket;
             }
             catch (Exception ex)
@@ -322,7 +324,8 @@ namespace WcfDataLayer
             try
             {
                 log.TraceMethod();
-                List<ClienteValidationState> listValidationState = dc.ClienteValidationState.ToList();
+                List<ClienteValidationState> listValidationState;
+                lock (dcLock) listValidationState = dc.ClienteValidationState.ToList();
                 return listValidationState;
             }
             catch (Exception ex)
@@ -342,7 +345,8 @@ namespace WcfDataLayer
             List<CustomerValidationData> listCustomerValidationData = new List<CustomerValidationData>();
             // Materialised into a list because the loop below searches it again for related rows
             // of the same client.
-            List<pValidation_GetCustomersResult> lstResult = dc.pValidation_GetCustomers(param.CodeShop, param.Name, param.Email, param.Phone, param.Phone2, param.DateDeb, param.DateEnd).ToList();
+            List<pValidation_GetCustomersResult> lstResult;
+            lock (dcLock) lstResult = dc.pValidation_GetCustomers(param.CodeShop, param.Name, param.Email, param.Phone, param.Phone2, param.DateDeb, param.DateEnd).ToList();
             foreach (var res in lstResult)
             {
                 CustomerValidationData customerValidationData = new CustomerValidationData();
@@ -381,7 +385,8 @@ namespace WcfDataLayer
 
                 // Called once per result row, so the report makes two extra queries per customer
                 // row, plus title lookups for case 5.
-                List<pValidation_GetClienteValidation_LogResult> lstLOG = dc.pValidation_GetClienteValidation_Log(res.NClient, res.IdShop).ToList();
+                List<pValidation_GetClienteValidation_LogResult> lstLOG;
+                lock (dcLock) lstLOG = dc.pValidation_GetClienteValidation_Log(res.NClient, res.IdShop).ToList();
                 foreach (var iLt in lstLOG)
                 {
                     // Type 1 fills the form-entry date and time, and type 2 the validation date
@@ -409,7 +414,8 @@ namespace WcfDataLayer
 
                 DateTime? lom_DateSendSMS = null;
                 #region ATTRIBUTES
-                List<pValidation_GetClienteLogAttributesResult> lstAttributes = dc.pValidation_GetClienteLogAttributes(res.NClient, res.IdShop).ToList();
+                List<pValidation_GetClienteLogAttributesResult> lstAttributes;
+                lock (dcLock) lstAttributes = dc.pValidation_GetClienteLogAttributes(res.NClient, res.IdShop).ToList();
 
                 DateTime dat;
                 int intTmp;
@@ -457,7 +463,8 @@ namespace WcfDataLayer
                             {
                                 if (int.TryParse(iLt.Clo_OldValue, out intTmp))
                                 {
-                                    ClienteTitulo clientitle = dc.ClienteTitulo.Where(t => t.clu_Codigo == intTmp).FirstOrDefault();
+                                    ClienteTitulo clientitle;
+                                    lock (dcLock) clientitle = dc.ClienteTitulo.Where(t => t.clu_Codigo == intTmp).FirstOrDefault();
                                     if (clientitle != null)
                                         customerValidationData.OldValueSex = clientitle.clu_Nome;
                                 }
@@ -466,7 +473,8 @@ namespace WcfDataLayer
                             {
                                 if (int.TryParse(iLt.Clo_NewValue, out intTmp))
                                 {
-                                    ClienteTitulo clientitle = dc.ClienteTitulo.Where(t => t.clu_Codigo == intTmp).FirstOrDefault();
+                                    ClienteTitulo clientitle;
+                                    lock (dcLock) clientitle = dc.ClienteTitulo.Where(t => t.clu_Codigo == intTmp).FirstOrDefault();
                                     if (clientitle != null)
                                         customerValidationData.NewValueSex = clientitle.clu_Nome;
                                 }
@@ -610,6 +618,7 @@ namespace WcfDataLayer
                             }
                             else
                             {
+                                lock (dcLock)
                                 if (dc.ActionTypeOptIn.FirstOrDefault(t => t.ato_Codigo == 7) != null)
                                     customerValidationData.Action = dc.ActionTypeOptIn.FirstOrDefault(t => t.ato_Codigo == 7).ato_Description;
                             }
@@ -676,7 +685,7 @@ namespace WcfDataLayer
             HistoCampaignGarmentReady hcgr;
             try
             {
-                hcgr = dc.HistoCampaignGarmentReady.Where(h => h.hcg_CampaignId == CampaignId
+                lock (dcLock) hcgr = dc.HistoCampaignGarmentReady.Where(h => h.hcg_CampaignId == CampaignId
                                                                           && h.hcg_CodigoCliente == CodigoCliente
                                                                           && h.hcg_CodigoLoja == CodigoLoja).FirstOrDefault();
             }
@@ -688,14 +697,25 @@ namespace WcfDataLayer
         }
         /// <summary>
         /// Submits at once on the shared context. A failed submit rethrows, and the pending insert
-        /// stays on that context.
+        /// is removed from that context.
         /// </summary>
         public static bool InsertCampaignCRM(HistoCampaignGarmentReady crm)
         {
             try
             {
-                dc.HistoCampaignGarmentReady.InsertOnSubmit(crm);
-                dc.SubmitChanges();
+                lock (dcLock)
+                {
+                    dc.HistoCampaignGarmentReady.InsertOnSubmit(crm);
+                    try
+                    {
+                        dc.SubmitChanges();
+                    }
+                    catch
+                    {
+                        dc.HistoCampaignGarmentReady.DeleteOnSubmit(crm);
+                        throw;
+                    }
+                }
                 return true;
             }
             catch (Exception ex)
