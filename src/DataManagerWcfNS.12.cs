@@ -122,9 +122,10 @@ namespace WcfDataLayer
                 code = item.UCSERVICE;
                 articleCode = item.UCARTICLE;
             }
-            // Adds the last group; with an empty input nothing was built and a single null entry
+            // Adds the last group; with an empty input nothing was built and an empty list
             // is returned.
-            lescategories.Add(newcategorie);
+            if (newcategorie != null)
+                lescategories.Add(newcategorie);
             return lescategories;
         }
 
