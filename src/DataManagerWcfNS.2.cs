@@ -38,13 +38,11 @@ namespace WcfDataLayer
                         // members, not shop ids. Two shops of the same member see the same
                         // balance.
                         var RequestMemberID = DataManagerMaestro.GetMemberByShop(RequestShopId);
-                        // This throws InvalidOperationException when a customer has a card number
-                        // but no acquisition shop.
-                        var LastActivationMemberID = DataManagerMaestro.GetMemberByShop(customerResult.idshopAcquisition.Value);
-
+                        // A customer with a card number but no acquisition shop sees a balance
+                        // of 0.
                         // The prepaid credit is shown only to shops of the member where the card
                         // was activated. Every other requester sees a balance of 0.
-                        if (RequestMemberID == LastActivationMemberID)
+                        if (customerResult.idshopAcquisition.HasValue && RequestMemberID == DataManagerMaestro.GetMemberByShop(customerResult.idshopAcquisition.Value))
                             ct.card.card_balance = customerResult.CreditRemainingAmount;
                         else
                             ct.card.card_balance = 0;
@@ -152,8 +150,7 @@ namespace WcfDataLayer
                             sub.numserieticketAcquisition = result.NumSerieTicket;
                             sub.numticketAcquisition = result.NumTicket;
                             sub.originalvalue = result.originalvalue;
-                            // QuantityUse is cast to int, so a null value here throws
-                            // InvalidOperationException.
+                            // QuantityUse is a NOT NULL smallint, widened here to int.
                             sub.qtyused = (int)result.QuantityUse;
                             sub.valuemedium = result.valuemedium;
 
