@@ -320,18 +320,18 @@ namespace WcfDataLayer
                     client.FIRSTNAME = cli.firstname;
                     client.IDSHOP = cli.cli_CodigoLoja;
                     client.CODECOUNTRY = cli.cli_Pais;
-                    // The result of this block is always overwritten by the title check below.
+                    // The title check below overwrites this result when a title code is present.
                     if (cli.cli_Sexo != null)
                     {
                         if ((cli.cli_Sexo ?? null) == 77) client.GENDER = TYPEGENDER.M; else client.GENDER = TYPEGENDER.Mme;
                     }
                     // The title code decides the gender: 103 gives M and any other value gives
-                    // Mme. When there is no title, M is set whatever cli_Sexo holds.
+                    // Mme. When there is no title, the cli_Sexo result stays, or M when both are null.
                     if (cli.cli_codigotitulo != null)
                     {
                         if (cli.cli_codigotitulo == 103) client.GENDER = TYPEGENDER.M; else client.GENDER = TYPEGENDER.Mme;
                     }
-                    else
+                    else if (cli.cli_Sexo == null)
                         client.GENDER = TYPEGENDER.M;
                     // The identifier is taken from the argument, not from the row.
                     client.IDCUSTOMER = CliCode;
