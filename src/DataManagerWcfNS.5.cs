@@ -454,70 +454,70 @@ namespace WcfDataLayer
                         n.SCHEDULE.MONDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.MONDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.MONDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.MONDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.MONDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.MONDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.MONDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.MONDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.MONDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.MONDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                     if (sh.DayID == 2)
                     {
                         n.SCHEDULE.TUESDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.TUESDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.TUESDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.TUESDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.TUESDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.TUESDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.TUESDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.TUESDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.TUESDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.TUESDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                     if (sh.DayID == 3)
                     {
                         n.SCHEDULE.WEDNESDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.WEDNESDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.WEDNESDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.WEDNESDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.WEDNESDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.WEDNESDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.WEDNESDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.WEDNESDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.WEDNESDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.WEDNESDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                     if (sh.DayID == 4)
                     {
                         n.SCHEDULE.THURSDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.THURSDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.THURSDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.THURSDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.THURSDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.THURSDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.THURSDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.THURSDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.THURSDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.THURSDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                     if (sh.DayID == 5)
                     {
                         n.SCHEDULE.FRIDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.FRIDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.FRIDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.FRIDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.FRIDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.FRIDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.FRIDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.FRIDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.FRIDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.FRIDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                     if (sh.DayID == 6)
                     {
                         n.SCHEDULE.SATURDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.SATURDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.SATURDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.SATURDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.SATURDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.SATURDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.SATURDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.SATURDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.SATURDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.SATURDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                     if (sh.DayID == 7)
                     {
                         n.SCHEDULE.SUNDAY = new NTSCHEDULEDAY();
                         if (sh.ClosedSchedule.HasValue)
                             n.SCHEDULE.SUNDAY.CLOSED = sh.ClosedSchedule.Value;
-                        n.SCHEDULE.SUNDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule.Trim());
-                        n.SCHEDULE.SUNDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule.Trim());
-                        n.SCHEDULE.SUNDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule.Trim());
-                        n.SCHEDULE.SUNDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule.Trim());
+                        n.SCHEDULE.SUNDAY.PERIOD1OPEN = this.FormateHours(sh.Periode1OpenSchedule?.Trim());
+                        n.SCHEDULE.SUNDAY.PERIOD1CLOSE = this.FormateHours(sh.Periode1CloseSchedule?.Trim());
+                        n.SCHEDULE.SUNDAY.PERIOD2OPEN = this.FormateHours(sh.Periode2OpenSchedule?.Trim());
+                        n.SCHEDULE.SUNDAY.PERIOD2CLOSE = this.FormateHours(sh.Periode2CloseSchedule?.Trim());
                     }
                 }
 
@@ -542,7 +542,7 @@ namespace WcfDataLayer
         /// </summary>
         private string FormateHours(string hour)
         {
-            if (!string.IsNullOrEmpty(hour.Trim()))
+            if (hour != null && !string.IsNullOrEmpty(hour.Trim()))
                 return hour.Substring(0, 2) + "H" + hour.Substring(2, 2);
             else
                 return "0H00";
