@@ -163,9 +163,9 @@ namespace WcfDataLayer
                         {
                             log.Debug("La discount n'existe pas on la crée ");
                             int? numod = null;
-                            // Line discounts are always created as fixed-amount type 'V', and
-                            // unlike order discounts their title gets no timestamp.
-                            dc.pWS_InsertDiscount(orddet.DISCOUNT.DISCOUNTTITLE, orddet.DISCOUNT.DISCOUNTANOUNT, 'V', "0"+orddet.DISCOUNT.UCDISCOUNT, '0', orddet.DISCOUNT.IDDISCOUNT, od.IDPRODUCTIONSHOP, orddet.DISCOUNT.DISCOUNTCODE, ref numod);
+                            // Line discounts use type 'V' with the fixed amount when FIXEDAMOUNT is set, else
+                            // type 'P' with the percentage; unlike order discounts their title gets no timestamp.
+                            dc.pWS_InsertDiscount(orddet.DISCOUNT.DISCOUNTTITLE, orddet.DISCOUNT.FIXEDAMOUNT == true ? orddet.DISCOUNT.DISCOUNTANOUNT : orddet.DISCOUNT.DISCOUNTPERCENT, orddet.DISCOUNT.FIXEDAMOUNT == true ? 'V' : 'P', "0"+orddet.DISCOUNT.UCDISCOUNT, '0', orddet.DISCOUNT.IDDISCOUNT, od.IDPRODUCTIONSHOP, orddet.DISCOUNT.DISCOUNTCODE, ref numod);
 
                             log.Debug("La discount ok avec ID= " + numod.ToString());
 
