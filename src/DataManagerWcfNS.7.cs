@@ -242,6 +242,7 @@ namespace WcfDataLayer
                         int discount = 0;
                         haspromo = false;
                         scname = "";
+                        quantity = 0;
 
                         //L'article de credit ne doit pas etre pris en compte en tant qu'article
                         if (dataRow.TypeArt == "S")
@@ -314,9 +315,8 @@ namespace WcfDataLayer
                             quantity = int.Parse(dataRow.tps_Quantidade.Value.ToString());
                             orderus.totalnumberarticles = orderus.totalnumberarticles + dataRow.qtyBag.Value - 1;
                         }
-                        // quantity is declared outside the loop. A row with no quantity field
-                        // keeps the value from the previous row, and that value is also used in
-                        // the discount amounts below.
+                        // quantity is declared outside the loop and is reset for each new item.
+                        // Its value is also used in the discount amounts below.
                         if (quantity > 0)
                             items.quantity = quantity;
 
