@@ -349,8 +349,9 @@ namespace WcfDataLayer {
                                 srv.promovalue = (int)(-t.tps_ValorDescontoSobreValorOriginal.Value * qtyarc * 100);
                            
                                 // When a line has both a discount code and a promotion code, the
-                                // same discount amount is subtracted twice from the order price.
-                                discvalue = discvalue - (int)(t.tps_ValorDescontoSobreValorOriginal.Value * qtyarc * 100);
+                                // discount amount is subtracted only once from the order price.
+                                if (t.tps_CodigoDesconto == null)
+                                    discvalue = discvalue - (int)(t.tps_ValorDescontoSobreValorOriginal.Value * qtyarc * 100);
 
                                 isDiscount = true;
                             }
@@ -479,7 +480,8 @@ namespace WcfDataLayer {
                                 {
                                     srv.promoname = t.prc_Nome;
                                     srv.promovalue = (int)(-t.tps_ValorDescontoSobreValorOriginal.Value * qtyarc * 100);
-                                    discvalue = discvalue - (int)(t.tps_ValorDescontoSobreValorOriginal.Value * qtyarc * 100);
+                                    if (t.tps_CodigoDesconto == null)
+                                        discvalue = discvalue - (int)(t.tps_ValorDescontoSobreValorOriginal.Value * qtyarc * 100);
                                     isDiscount = true;
                                 }
 
