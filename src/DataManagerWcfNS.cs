@@ -37,10 +37,12 @@ namespace WcfDataLayer
             int? PriceListId = 0;
             int CodigoB2BCli5asecSrv = 53812;
             using (var d = GetNewDC())
+            using (var scope = new TransactionScope(TransactionScopeOption.Required, new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.Serializable }))
             {
+                d.Connection.Open();
                 // The next external number is one above the highest ord_IDExternal for the same
-                // country, production shop and order source. The read and the insert run without a
-                // transaction, so two concurrent calls can compute the same number.
+                // country, production shop and order source. The read and the insert run in one
+                // serializable transaction, so two concurrent calls cannot both use the same number.
                 var previousOrder = d.Orders.Where(f => (f.ord_IDCountryShop == CodigoPais && f.ord_ShopCodeProduction == CodigoLoja && f.ord_OrderSourceID == OrderSourceId))
                                             .OrderByDescending(f => f.ord_IDExternal)
                                             .FirstOrDefault();
@@ -79,6 +81,7 @@ namespace WcfDataLayer
                 // The order is written only here; nothing is persisted if the context is disposed
                 // before this call.
                 d.SubmitChanges();
+                scope.Complete();
 
             }
 
@@ -319,7 +322,7 @@ namespace WcfDataLayer
                             CodigoProduct = p.pro_Codigo,
                             ProductName = p.pro_Nome,
                             Qty = (int)tp.tpr_Quantidade,
-                            Value = (decimal)tp.tpr_ValorOriginalTabela,
+                            Value = (decimal)(tp.tpr_ValorOriginalTabela == null ? (decimal)0 : tp.tpr_ValorOriginalTabela),
                             TotalValue = ((decimal)tp.tpr_Quantidade * (decimal)(tp.tpr_ValorOriginalTabela == null ? (decimal)0 : tp.tpr_ValorOriginalTabela)),
                             CodigoDesconto = tp.tpr_CodigoDesconto,
                             DiscountOrigin = tp.tpr_OrigemDesconto,
@@ -334,12 +337,17 @@ namespace WcfDataLayer
             foreach (WebTicketProduct produit in retour)
             {
                 // Collapses lines with the same product code and the same unit Value into the
-                // first one kept, adding its Qty. Only Qty is summed; TotalValue, DiscountValue
-                // and RoundDiff stay as on the first line. Example: two lines of product 7 at 4.50
+                // first one kept, adding its Qty. Qty, TotalValue, DiscountValue and RoundDiff
+                // are all summed into the first line. Example: two lines of product 7 at 4.50
                 // with Qty 1 and 2 become one line with Qty 3.
                 WebTicketProduct ProdDejaAjoute = retourDupl.FirstOrDefault(f => f.CodigoProduct == produit.CodigoProduct && f != produit && f.Value == produit.Value);
                 if (ProdDejaAjoute != null)
+                {
                     ProdDejaAjoute.Qty += produit.Qty;
+                    ProdDejaAjoute.TotalValue += produit.TotalValue;
+                    ProdDejaAjoute.DiscountValue += produit.DiscountValue;
+                    ProdDejaAjoute.RoundDiff += produit.RoundDiff;
+                }
                 else retourDupl.Add(produit);
             }
 

@@ -53,8 +53,8 @@ namespace WcfDataLayer.Tests
 
             var products = m.GetTicketproducts(t);
 
-            // The two lines of hangers keep the first line's total.
-            Assert.Equal(new[] { "600001 Cintre600 3 x 0.50 = 1.00 // 0.00", "600002 Housse600 1 x 4.00 = 4.00 /600001/Fidelite600 -0.39" },
+            // The two lines of hangers are summed into one.
+            Assert.Equal(new[] { "600001 Cintre600 3 x 0.50 = 1.50 // 0.00", "600002 Housse600 1 x 4.00 = 4.00 /600001/Fidelite600 -0.39" },
                 products.Select(p => $"{p.CodigoProduct} {p.ProductName} {p.Qty} x {p.Value:0.00} = {p.TotalValue:0.00} /{p.CodigoDesconto}/{p.DiscountOrigin} {p.DiscountValue:0.00}"));
             Assert.Equal(0.01m, products[1].RoundDiff);
             Assert.Equal(new short[] { 1, 2 }, m.GetTicketPecas(t).Select(p => p.tkp_NumeroItem));
