@@ -13,6 +13,7 @@ namespace WcfDataLayer
         /// called before any other method, and calling it again replaces the context for everyone.
         /// </summary>
         static DataConciergerieDataContext dc;
+        static readonly object dcLock = new object();
 
         /// <summary>
         /// Initialise la chaîne de connexion
@@ -20,7 +21,7 @@ namespace WcfDataLayer
         /// <param name="connection">La chaîne de connexion</param>
         public static void SetConnectionString(string connection)
         {
-            dc = new DataConciergerieDataContext(connection);
+            lock (dcLock) dc = new DataConciergerieDataContext(connection);
         }
 
         /// <summary>
@@ -34,7 +35,8 @@ namespace WcfDataLayer
             try
             {
                 NTCustomerCG oCustomer = null;
-                List<pWS_Conciergerie_GetCustomerResult> l = dc.pWS_Conciergerie_GetCustomer(EmailCustomer, Password).ToList();
+                List<pWS_Conciergerie_GetCustomerResult> l;
+                lock (dcLock) l = dc.pWS_Conciergerie_GetCustomer(EmailCustomer, Password).ToList();
                 // If the e-mail and password match no rows, the method returns null and no
                 // customer is created.
                 if (l.Count > 0)
@@ -224,7 +226,7 @@ namespace WcfDataLayer
             {
                 // The method returns true only when the procedure call succeeds. Any error is
                 // thrown to the caller instead of returning false.
-                dc.pWS_Conciergerie_CreateRequest(req.IDCategoryServices, req.IDService, req.IDCustomer,req.Qte);
+                lock (dcLock) dc.pWS_Conciergerie_CreateRequest(req.IDCategoryServices, req.IDService, req.IDCustomer,req.Qte);
                 return true;
             }
             catch (Exception ex)
