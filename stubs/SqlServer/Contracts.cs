@@ -1,5 +1,7 @@
 // Stand-in for SQL Server (test infrastructure, not the real product): the types that the TDS
 // front end (Tds*.cs) and the PostgreSQL engine (Engine*.cs) hand each other.
+using System.Data;
+
 namespace SqlServerStandIn;
 
 /// <summary>The SQL Server types that the stand-in receives as parameters and answers as columns.</summary>
@@ -52,7 +54,7 @@ public interface ISession : IDisposable
 {
     string Database { get; }
     BatchResult Execute(string sql, IReadOnlyList<Parameter> parameters);
-    void Begin();
+    void Begin(IsolationLevel level);
     void Commit();
     void Rollback();
 }

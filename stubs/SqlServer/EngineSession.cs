@@ -46,7 +46,7 @@ sealed class Session : ISession
         return result;
     }
 
-    public void Begin() => tx ??= conn.BeginTransaction(IsolationLevel.ReadCommitted);
+    public void Begin(IsolationLevel level) => tx ??= conn.BeginTransaction(level);
 
     public void Commit()
     {

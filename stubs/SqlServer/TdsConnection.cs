@@ -1,6 +1,7 @@
 // Stand-in for SQL Server (test infrastructure): one client connection. Reads TDS messages
 // (pre-login, login, SQL batch, RPC sp_executesql, transaction manager request, attention),
 // hands the SQL to the engine's session and answers with TDS tokens.
+using System.Data;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -258,7 +259,8 @@ sealed class TdsConnection(TcpClient client, int id)
         switch (request)
         {
             case 5:
-                session!.Begin();
+                // TM_BEGIN_XACT names the isolation level: 3 repeatable read, 4 serializable, else read committed.
+                session!.Begin(r.Byte() switch { 3 => IsolationLevel.RepeatableRead, 4 => IsolationLevel.Serializable, _ => IsolationLevel.ReadCommitted });
                 inTransaction = true;
                 descriptor = BitConverter.GetBytes(++transactionId);
                 w.Token(0xE3, () => { w.Byte(8); w.Byte(8); w.Bytes(descriptor); w.Byte(0); });
