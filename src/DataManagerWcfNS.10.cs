@@ -317,7 +317,8 @@ namespace WcfDataLayer
                     {
                         lstasl.Add(new NTARTICLESERVICELISTWS { TITLESERVICE = a.prc_Nome, PRICE = -a.tps_ValorDescontoSobreValorOriginal.Value * qte, UCSERVICE = a.UCC1 });
                         ConvoyerWithDiscountInThisLigne = true;
-                        tpsValeurTotalPourCetArticleMontantDigitalKey -= a.tps_ValorDescontoSobreValorOriginal.Value * qte;
+                        if (!a.tps_CodigoDesconto.HasValue)
+                            tpsValeurTotalPourCetArticleMontantDigitalKey -= a.tps_ValorDescontoSobreValorOriginal.Value * qte;
                     }
 
                     // The discount origin is used only when neither a discount code nor a
@@ -427,7 +428,8 @@ namespace WcfDataLayer
                         {
                             lstasl.Add(new NTARTICLESERVICELISTWS { TITLESERVICE = a.prc_Nome, PRICE = -a.tps_ValorDescontoSobreValorOriginal.Value * qte, UCSERVICE = a.UCC1 });
                             ConvoyerWithDiscountInThisLigne = true;
-                            tpsValeurTotalPourCetArticleMontantDigitalKey -= a.tps_ValorDescontoSobreValorOriginal.Value * qte;
+                            if (!a.tps_CodigoDesconto.HasValue)
+                                tpsValeurTotalPourCetArticleMontantDigitalKey -= a.tps_ValorDescontoSobreValorOriginal.Value * qte;
                         }
 
                         if (!String.IsNullOrEmpty(a.tps_OrigemDesconto) && !ConvoyerWithDiscountInThisLigne)

@@ -344,7 +344,8 @@ namespace WcfDataLayer
                             {
                                 service.promoname = dataRow.prc_Nome;
                                 service.promovalue = (int)(-dataRow.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity * 100m);
-                                discount -= (int)(dataRow.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity * 100m);
+                                if (dataRow.tps_CodigoDesconto == null)
+                                    discount -= (int)(dataRow.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity * 100m);
                                 haspromo = true;
                             }
                         }
@@ -441,7 +442,8 @@ namespace WcfDataLayer
                                 {
                                     service.promoname = dataRow.prc_Nome;
                                     service.promovalue = (int)(-dataRow.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity * 100m);
-                                    discount -= (int)(dataRow.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity * 100m);
+                                    if (dataRow.tps_CodigoDesconto == null)
+                                        discount -= (int)(dataRow.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity * 100m);
                                     hasDiscount = true;
                                 }
                             }

@@ -289,7 +289,8 @@ namespace WcfDataLayer
                         {
                             nserv.PROMONAME = itmtck.prc_Nome;
                             nserv.PROMOVALUE = -itmtck.tps_ValorDescontoSobreValorOriginal.Value*(decimal)quantity;
-                            tot_remise = tot_remise- itmtck.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity;
+                            if (!itmtck.tps_CodigoDesconto.HasValue)
+                                tot_remise = tot_remise- itmtck.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity;
                             isremise = true;
                         }
                     }
@@ -393,7 +394,8 @@ namespace WcfDataLayer
                             {
                                 nserv.PROMONAME = itmtck.prc_Nome;
                                 nserv.PROMOVALUE = -itmtck.tps_ValorDescontoSobreValorOriginal.Value*(decimal)quantity;
-                                tot_remise = tot_remise- itmtck.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity;
+                                if (!itmtck.tps_CodigoDesconto.HasValue)
+                                    tot_remise = tot_remise- itmtck.tps_ValorDescontoSobreValorOriginal.Value * (decimal)quantity;
                                 isremise = true;
                             }
                         }

@@ -101,11 +101,11 @@ namespace WcfDataLayer.Tests
             Insert("OperadorLoja", "oll_CodigoLoja", Shop, "oll_CodigoOperador", 1, "oll_Nome", "Marc600", "oll_NomeCompleto", "Marc600 H6",
                 "oll_Senha", "pw", "oll_CodigoBarrasOperadorCentral", "H6OP1");
 
-            // 600101: a shirt cleaned and ironed (with a discount) and trousers cleaned (with a promotion), status A.
+            // 600101: a shirt cleaned and ironed (with a discount that is also a promotion, taken off once) and trousers cleaned (with a promotion), status A.
             Ticket(Shop, 600101, Customer, Day.AddHours(10).AddMinutes(15), 15m, "tck_TotalPecas", 2, "tck_TotalServicos", 3, "tck_TotalProdutos", 3,
                 "tck_ValorTotalProdutos", 5.10m, "tck_ValorTotalImpostoVAT", 2.50m, "tck_Posicao", "40", "tck_CodigoClienteB2B", 600001);
             Piece(600101, 1, 600001, "A", new object[] { 600001, 5m, "tps_PctImpostoVAT", 20m, "tps_ValorVATSobreValorOriginalDesconto", 0.83m },
-                new object[] { 600002, 3m, "tps_CodigoDesconto", 600001, "tps_ValorDescontoSobreValorOriginal", 1m });
+                new object[] { 600002, 3m, "tps_CodigoDesconto", 600001, "tps_CodigoPromocaoDesconto", 600001, "tps_ValorDescontoSobreValorOriginal", 1m });
             Piece(600101, 2, 600002, "A", new object[] { 600001, 7m, "tps_CodigoPromocaoDesconto", 600001, "tps_ValorDescontoSobreValorOriginal", 0.5m });
             Payment(600001, 600101, 600001, 10m, "C", "A", 16);
             Payment(600002, 600101, null, 3.5m, "C", "S", 17);
@@ -180,7 +180,7 @@ namespace WcfDataLayer.Tests
                 t.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
             var services = t.DETAILSTICKET.SelectMany(d => d.NTARTICLESERVICELIST).ToList();
             Assert.Equal(new[] { "  1.00 | 0.00 | 0.00", "  0.50 | 0.00 | 0.00", "  4.00 |Fidelite600 -0.40 | 0.00",
-                    "S600001 Nettoyage600 5.00 | 0.00 | 0.00", "S600002 Repassage600 3.00 |Fidelite600 -1.00 | 0.00", "S600001 Nettoyage600 7.00 | 0.00 |Printemps600 -0.50" },
+                    "S600001 Nettoyage600 5.00 | 0.00 | 0.00", "S600002 Repassage600 3.00 |Fidelite600 -1.00 |Printemps600 -1.00", "S600001 Nettoyage600 7.00 | 0.00 |Printemps600 -0.50" },
                 services.Select(s => $"{s.UCSERVICE} {s.TITLESERVICE} {s.PRICE:0.00} |{s.DISCOUNTNAME} {s.DISCOUNTVALUE:0.00} |{s.PROMONAME} {s.PROMOVALUE:0.00}"));
             Assert.Equal(new[] { 0.83m, 20m, 0.6m, 20m }, new[] { services[3].TAX, services[3].TAXRATE, services[2].TAX, services[2].TAXRATE });
             // A ticket of products only is listed too; the issuing operator is the one of the ticket's shop.
@@ -268,7 +268,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new[] { 600101, 600102, 600104, 600105, 600202 }, TicketSeed.Ids(list));
             var t = list[0];
             Assert.Equal(new[] { " 1.00 ", " 0.50 ", "|", " 4.00 ", "Fidelite600 -0.40 D600001", "|", "Nettoyage600 5.00 S600001", "Repassage600 3.00 S600002",
-                    "Fidelite600 -1.00 D600001", "|", "Nettoyage600 7.00 S600001", "Printemps600 -0.50 ", "|" },
+                    "Fidelite600 -1.00 D600001", "Printemps600 -1.00 D600001", "|", "Nettoyage600 7.00 S600001", "Printemps600 -0.50 ", "|" },
                 t.DETAILSTICKET.SelectMany(d => d.NTARTICLESERVICELIST.Select(s => $"{s.TITLESERVICE} {s.PRICE:0.00} {s.UCSERVICE}").Concat(new[] { "|" })));
             // The status is the pieces', which follow the products.
             Assert.Equal(new object[] { 18.60m, STATUSTICKET.NewTicket, "40|41|42", 2 }, new object[] { t.TOTALPRICE, t.STATUS, t.PRODUCTIONSLOTS, t.PAYMENTSTICKET.Count });
@@ -301,7 +301,7 @@ namespace WcfDataLayer.Tests
                 new object[] { o1.store.code, o1.store.id, o1.store.name, o1.store.telephone, o1.store.type, o1.store.address.city,
                     o1.store.address.post_code, o1.store.address.street, o1.store.address.country, o1.store.siret });
             Assert.Equal(new[] { "Cintre600 x3:  100,  50", "Housse600 x1:  400 60 20 Fidelite600 -40",
-                    "Chemise600 x1: Nettoyage600 500 83 20, Repassage600 300 Fidelite600 -100", "Pantalon600 x1: Nettoyage600 700 Printemps600 -50" },
+                    "Chemise600 x1: Nettoyage600 500 83 20, Repassage600 300 Fidelite600 -100 Printemps600 -100", "Pantalon600 x1: Nettoyage600 700 Printemps600 -50" },
                 o1.items.Select(i => $"{i.titlearticle} x{i.quantity}: " + string.Join(", ", i.itemssrv.Select(s =>
                     $"{s.titleservice} {s.price}" + (s.tax != 0 ? $" {s.tax} {s.taxrate}" : "") + (s.discountname != null ? $" {s.discountname} {s.discountvalue}" : "")
                     + (s.promoname != null ? $" {s.promoname} {s.promovalue}" : "")))));
