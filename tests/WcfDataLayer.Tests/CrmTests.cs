@@ -170,6 +170,11 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new DateTime(2024, 3, 4, 10, 0, 0), found.hcg_DateSent);
             Assert.Null(DataManagerCRM.GetCampaignCRM("H5-CAMP", 7, 500004));
             Assert.Null(DataManagerCRM.GetCampaignCRM("H5-OTHER", 7, 500003));
+
+            // A campaign that the database refuses (id longer than its 100 characters) is not sent again with the next one.
+            Assert.ThrowsAny<Exception>(() => DataManagerCRM.InsertCampaignCRM(new HistoCampaignGarmentReady { hcg_CampaignId = new string('X', 101), hcg_CodigoCliente = 7, hcg_CodigoLoja = 500003 }));
+            Assert.True(DataManagerCRM.InsertCampaignCRM(new HistoCampaignGarmentReady { hcg_CampaignId = "H5-NEXT", hcg_CodigoCliente = 7, hcg_CodigoLoja = 500003 }));
+            Assert.NotNull(DataManagerCRM.GetCampaignCRM("H5-NEXT", 7, 500003));
         }
 
         // ---- job 12: subscription balance and end date ----

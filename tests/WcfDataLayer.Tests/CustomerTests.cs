@@ -141,16 +141,17 @@ namespace WcfDataLayer.Tests
         }
 
         [Theory]
-        [InlineData(103, TYPEGENDER.M)]
-        [InlineData(102, TYPEGENDER.Mme)]
-        [InlineData(null, TYPEGENDER.M)]
-        public void GetCustomerByCliCodeAndShopCode_takes_the_gender_from_the_title(int? title, TYPEGENDER gender)
+        [InlineData(103, 'M', TYPEGENDER.M)]
+        [InlineData(102, 'M', TYPEGENDER.Mme)]
+        [InlineData(null, 'M', TYPEGENDER.M)]
+        [InlineData(null, 'F', TYPEGENDER.Mme)]   // no title: the sex decides
+        public void GetCustomerByCliCodeAndShopCode_takes_the_gender_from_the_title(int? title, char sex, TYPEGENDER gender)
         {
-            int code = 30 + (title ?? 0) % 10;
+            int code = 30 + (title ?? sex) % 10;
             Shop(400003 + code);
             Customer(400003 + code, code, "Martin", "Lea", new DateTime(2020, 2, 2));
-            StandIn.Exec(StandIn.Central, "UPDATE dbo.Cliente SET cli_Sexo = 'M', cli_CodigoTitulo = @p0, cli_CodeAPPB2C = 'APP1', cli_Telefone = '0145' "
-                + "WHERE cli_CodigoLoja = @p1", title.HasValue ? (object)title.Value : System.Data.SqlTypes.SqlInt32.Null, 400003 + code);
+            StandIn.Exec(StandIn.Central, "UPDATE dbo.Cliente SET cli_Sexo = @p2, cli_CodigoTitulo = @p0, cli_CodeAPPB2C = 'APP1', cli_Telefone = '0145' "
+                + "WHERE cli_CodigoLoja = @p1", title.HasValue ? (object)title.Value : System.Data.SqlTypes.SqlInt32.Null, 400003 + code, sex.ToString());
             var m = Manager();
 
             var c = m.GetCustomerByCliCodeAndShopCode(code, 400003 + code, new NTLog());
@@ -314,6 +315,11 @@ namespace WcfDataLayer.Tests
             Assert.Null(noCard.card);
             Assert.Empty(noCard.subcriptions);
             Assert.Null(m.GetCustomerByCodeCliAndCodeShopForAPI(203, 400020, 400021));
+            // a card without an acquisition shop: the profile comes back, with a balance of 0
+            Customer(400020, 204, "Profil", "Carl", new DateTime(2020, 6, 6), "H4K400204");
+            Card("H4K400204", Id(400020, 204), new DateTime(2033, 3, 3));
+            StandIn.Exec(StandIn.Central, "UPDATE dbo.CartaoCliente SET ccl_SaldoCredito = 7 WHERE ccl_CodigoBarras = 'H4K400204'");
+            Assert.Equal(0m, m.GetCustomerByCodeCliAndCodeShopForAPI(204, 400020, 400021).card.card_balance);
         }
 
         // ---- job 6: prospects ----

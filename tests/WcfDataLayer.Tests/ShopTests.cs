@@ -80,6 +80,7 @@ namespace WcfDataLayer.Tests
                 "Periode2OpenSchedule", "1400", "Periode2CloseSchedule", "1900", "ClosedSchedule", false);
             Insert("ScheduleShop", "sch_UniCodigo", ShopA, "DayID", 7, "Periode1OpenSchedule", "0000", "Periode1CloseSchedule", "0000",
                 "Periode2OpenSchedule", "0000", "Periode2CloseSchedule", "0000", "ClosedSchedule", true);
+            Insert("ScheduleShop", "sch_UniCodigo", ShopB, "DayID", 6, "ClosedSchedule", true);   // closed, no hours
             foreach (var days in new[] { 10, -10 })
                 Insert("ScheduleExceptionShop", "sce_UniCodigo", ShopA, "DateExcep", DateTime.Today.AddDays(days), "Periode1OpenExcep", "1000",
                     "Periode1CloseExcep", "1300", "Periode2OpenExcep", "0000", "Periode2CloseExcep", "0000", "ClosedExcep", false);
@@ -148,7 +149,7 @@ namespace WcfDataLayer.Tests
             var shops = Manager().GetListShopsActive(StandIn.Central);
 
             Assert.DoesNotContain(shops, s => s.IDSHOP == ShopC);
-            Assert.Contains(shops, s => s.IDSHOP == ShopB);
+            Assert.Equal("0H00", shops.Single(s => s.IDSHOP == ShopB).SCHEDULE.SATURDAY.PERIOD1OPEN);
             var a = shops.Single(s => s.IDSHOP == ShopA);
             Assert.Equal("H8-A", a.CODESHOP);
             Assert.Equal("75001", a.POSTCODE);
