@@ -3,7 +3,7 @@
 -- library's jobs reach, in T-SQL. The stand-in for SQL Server (stubs/SqlServer) creates the
 -- database afresh from this file when it starts.
 
--- ==== Subscriptions, cards, covers (jobs 11, 13, 14) ====
+-- ==== Subscriptions, cards, covers ====
 
 -- Garment covers: one row per cover barcode, owned by a shop customer (cvr_ClienteID, the
 -- customer's id as text) and/or a web-order customer (cvr_CustomerID).
@@ -280,7 +280,7 @@ AS
     ORDER BY o.ocv_ID
 GO
 
--- ==== B2B (jobs 29-31) ====
+-- ==== B2B ====
 -- B2B companies, clients and their shops, employees, uniforms and unit movements; the shop, ticket
 -- and sublot tables that GetCustomerB2BByTicketNumber reads; the lookups of the _old methods and GetTag.
 CREATE TABLE dbo.B2BEmpresa (
@@ -761,7 +761,7 @@ FROM dbo.B2BClienteOcupacaoTransportador o
 WHERE o.bot_CodigoClienteB2B = @ID
 GO
 
--- ==== Customers (jobs 2-6, 15) ====
+-- ==== Customers ====
 
 -- Shop customers: cli_Codigo within the shop cli_CodigoLoja; cli_IDCliente is the customer's id
 -- across shops, cli_CodigoBarras their privilege card (CartaoCliente).
@@ -1638,9 +1638,9 @@ AS
     ORDER BY Clo_DateChange, Clo_Id
 GO
 
--- ==== Shops, prices, promotions, operators (jobs 10, 24-28) ====
+-- ==== Shops, prices, promotions, operators ====
 
--- Reference data (job 10): postal codes and customization settings.
+-- Reference data: postal codes and customization settings.
 CREATE TABLE dbo.CEPCidade (
     cec_Codigo VarChar(10) NOT NULL,
     cec_CodigoCidade Int NOT NULL,
@@ -1654,7 +1654,7 @@ CREATE TABLE dbo.Customizacao (
 );
 GO
 
--- Discounts (job 27: GetDiscountByID, GetDiscountByName; the orders' discount procedures use it too).
+-- Discounts (GetDiscountByID, GetDiscountByName; the orders' discount procedures use it too).
 CREATE TABLE dbo.Desconto (
     des_CodigoEmpresaLoja Int NOT NULL,
     des_Codigo Int NOT NULL,
@@ -1828,7 +1828,7 @@ CREATE TABLE dbo.ScheduleExceptionShop (
 );
 GO
 
--- Service price lists (job 26) and what the price-list procedures read of articles and services.
+-- Service price lists and what the price-list procedures read of articles and services.
 CREATE TABLE dbo.TabelaPrecoServico (
     tps_Codigo Int NOT NULL,
     tps_CodigoEmpresaLoja Int NOT NULL,
@@ -1897,7 +1897,7 @@ CREATE TABLE dbo.Traducao (
 );
 GO
 
--- Promotions (job 27): a promotion of a company, the shops it runs in and its discounted items.
+-- Promotions: a promotion of a company, the shops it runs in and its discounted items.
 CREATE TABLE dbo.Promocao (
     prc_Codigo Int NOT NULL,
     prc_CodigoEmpresaLoja Int NOT NULL,
@@ -1934,7 +1934,7 @@ CREATE TABLE dbo.PromocaoPeca (
 );
 GO
 
--- Operators of the shops (job 28), one row per operator and shop.
+-- Operators of the shops, one row per operator and shop.
 CREATE TABLE dbo.OperadorLoja (
     oll_CodigoLoja Int NOT NULL,
     oll_CodigoOperador Int NOT NULL,
@@ -1951,7 +1951,7 @@ CREATE TABLE dbo.OperadorLoja (
 );
 GO
 
--- Day closings of the shops' cash registers (job 28): one per shop and day, with its cash-out lines
+-- Day closings of the shops' cash registers: one per shop and day, with its cash-out lines
 -- (dcd_Type 'Cash_Out' or 'cash_out_litigation'); and the payments of tickets and prepayments.
 CREATE TABLE dbo.DayClosing (
     dcl_ID Int NOT NULL,
@@ -2022,7 +2022,7 @@ CREATE VIEW dbo.v_Payments_TicketsAndPrepayments AS
     FROM dbo.Payments p JOIN dbo.Loja l ON l.loj_Codigo = p.PmtCodigoLoja;
 GO
 
--- Active shops, one row per shop, service, weekday and special date (jobs 24, 25).
+-- Active shops, one row per shop, service, weekday and special date.
 CREATE VIEW dbo.vWS_Shops_Active AS
     SELECT l.loj_Codigo, l.loj_Nome, l.loj_RazaoSocial, l.loj_EMail, l.loj_Telefone, l.loj_Endereco, l.loj_Bairro,
         l.loj_Cidade, l.loj_UF, l.loj_CEP, l.loj_CNPJ, l.loj_IE, l.loj_IM, l.loj_DataLimiteUsoSistema,
@@ -2244,7 +2244,7 @@ AS
     ORDER BY dcl_Date, dcl_StoreId_taltaTia;
 GO
 
--- ==== Tickets (jobs 19-23) ====
+-- ==== Tickets ====
 
 -- The pieces of a ticket (tkp_CodigoPeca: the article, Peca) with their state: tkp_Status is
 -- A (new), D (waiting), E (ready), X (product in the shop), P (produced).
@@ -2740,7 +2740,7 @@ FROM dbo.Ticket t
 WHERE t.tck_CRMDateExport IS NULL AND t.tck_DataAnulacao IS NULL
 GO
 
--- ==== Orders (jobs 16-18) ====
+-- ==== Orders ====
 
 CREATE TABLE dbo.Orders (
     ord_ID int NOT NULL IDENTITY,
@@ -2838,7 +2838,7 @@ CREATE TABLE dbo.WS_quateNix_logs (
 )
 GO
 
--- Job 16: web orders. A NULL parameter leaves the column as it is on update; the order is found
+-- Web orders. A NULL parameter leaves the column as it is on update; the order is found
 -- by its id or, without one, by its web id (ord_IDExternal); new_identity returns its ord_ID.
 CREATE PROCEDURE dbo.pWS_InsertOrUpdateOrder
     @ord_ClienteID varchar(40), @ord_IDExternal bigint, @ord_ShopCodeProduction bigint,
@@ -3014,7 +3014,7 @@ AS
     VALUES (@CodeShop, @new_identity, @Name, @Amount, @Type, @UC, @Actif, '0', @ID5web, @CodeD);
 GO
 
--- Job 17: what the tickets made from web orders feed back. A ticket's observation (tko_), the
+-- What the tickets made from web orders feed back. A ticket's observation (tko_), the
 -- defects noted on its pieces (ObservacaoDefeito), and what the order lists lack of products.
 CREATE TABLE dbo.TicketObservacao (
     tko_CodigoLoja int NOT NULL,
@@ -3166,7 +3166,7 @@ AS
     ORDER BY od.obd_Nome;
 GO
 
--- ==== CRM and concierge (jobs 7-9, 12, 35) ====
+-- ==== CRM and concierge ====
 
 -- CRM reference lists: schooling, professions, how the customer knew the shop, income sources
 -- (each per company, cl?_Ativo '1' for an active entry), customer rankings by base amount, and the

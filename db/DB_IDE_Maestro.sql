@@ -2,7 +2,7 @@
 -- procedures that the library's jobs reach, in T-SQL. The stand-in for SQL Server
 -- (stubs/SqlServer) creates the database afresh from this file when it starts.
 
--- ==== Countries, franchises, shops and their additional-language texts (Job 34) ====
+-- ==== Countries, franchises, shops and their additional-language texts ====
 
 CREATE TABLE dbo.ISO (
     iso_Codigo Int NOT NULL IDENTITY,
@@ -196,7 +196,7 @@ CREATE TABLE dbo.Additionnal_Languages (
 );
 GO
 
--- ==== Logins (Job 33): back-office operators, B2B users and the web-service user of each country ====
+-- ==== Logins: back-office operators, B2B users and the web-service user of each country ====
 
 -- Back-office operator of a franchise; ope_CodigoFranquia links to Franquia.fra_Codigo.
 CREATE TABLE dbo.Operador (

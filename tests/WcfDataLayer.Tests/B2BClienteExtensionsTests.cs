@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Job 32: the B2B mapping extensions, on entities built in memory.</summary>
+    /// <summary>The B2B mapping extensions, on entities built in memory.</summary>
     public class B2BClienteExtensionsTests
     {
         static B2BCliente Client(DateTime? validity, DateTime? usageEnd, char active)

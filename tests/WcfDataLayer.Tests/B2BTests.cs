@@ -5,8 +5,8 @@ using Xunit;
 namespace WcfDataLayer.Tests
 {
     /// <summary>
-    /// Jobs 29-31: B2B client, employee and uniform profiles through DataManagerWcfNS, on rows seeded
-    /// with ids 1000000-1099999; the mapping extensions (job 32) run on the entities LINQ to SQL loads.
+    /// B2B client, employee and uniform profiles through DataManagerWcfNS, on rows seeded
+    /// with ids 1000000-1099999; the mapping extensions run on the entities LINQ to SQL loads.
     /// </summary>
     public class B2BTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Job 35: the concierge service (keys 500000-599999).</summary>
+    /// <summary>The concierge service (keys 500000-599999).</summary>
     public class ConciergerieTests
     {
         public ConciergerieTests()

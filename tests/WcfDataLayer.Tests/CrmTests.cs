@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Jobs 7, 8, 9 and 12: the CRM's customers, reference lists, campaigns and
+    /// <summary>The CRM's customers, reference lists, campaigns and
     /// subscription cards (keys 500000-599999).</summary>
     public class CrmTests
     {
@@ -43,7 +43,7 @@ namespace WcfDataLayer.Tests
             return (long)StandIn.Scalar(StandIn.Central, "SELECT MAX(tci_Codigo) FROM dbo.TicketCartaoItem WHERE tci_IDCliente = @p0", customerId);
         }
 
-        // ---- job 7: search and update customers ----
+        // ---- search and update customers ----
 
         [Fact]
         public void ListCustomerCRM_finds_customers_by_the_criteria_with_their_card()
@@ -126,7 +126,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal("Jeanne", DataManagerCRM.ListCustomerCRM(search, Log).Single().Firstname);
         }
 
-        // ---- job 8: reference lists ----
+        // ---- reference lists ----
 
         [Fact]
         public void Reference_lists_return_their_rows_and_schooling_title_profession_only_the_active_ones()
@@ -155,7 +155,7 @@ namespace WcfDataLayer.Tests
             Assert.Contains(DataManagerCRM.GetListClienteValidationState(Log), x => x.cvs_Codigo == 500001 && x.cvs_Description == "H5 state");
         }
 
-        // ---- job 9: campaign history ----
+        // ---- campaign history ----
 
         [Fact]
         public void InsertCampaignCRM_records_a_campaign_that_GetCampaignCRM_finds_for_its_customer_and_shop_only()
@@ -177,7 +177,7 @@ namespace WcfDataLayer.Tests
             Assert.NotNull(DataManagerCRM.GetCampaignCRM("H5-NEXT", 7, 500003));
         }
 
-        // ---- job 12: subscription balance and end date ----
+        // ---- subscription balance and end date ----
 
         [Fact]
         public void Subscription_balance_is_added_and_end_date_set_on_the_package()

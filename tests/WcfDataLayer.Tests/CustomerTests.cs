@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Jobs 2, 3, 4, 6 and 15: customer lookups, customers of a period, the API profile,
+    /// <summary>Customer lookups, customers of a period, the API profile,
     /// prospects and web-order customers (keys 400000-499999).</summary>
     public class CustomerTests
     {
@@ -54,7 +54,7 @@ namespace WcfDataLayer.Tests
                 shop, number, customer, date);
         }
 
-        // ---- job 2: look up a customer ----
+        // ---- look up a customer ----
 
         [Fact]
         public void GetCustomerByIDClient_maps_the_customer_their_card_and_last_ticket()
@@ -205,7 +205,7 @@ namespace WcfDataLayer.Tests
             Assert.Empty(Manager().GetCustomers_ByIDSDS(400007, 64));
         }
 
-        // ---- job 3: customers created or changed in a period ----
+        // ---- customers created or changed in a period ----
 
         [Fact]
         public void GetCustomerByCreationDate_and_ByUpdateDate_take_whole_days()
@@ -256,7 +256,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal("H4 Brand", row.Libelle_BrandShop);
         }
 
-        // ---- job 4: the API profile of a customer ----
+        // ---- the API profile of a customer ----
 
         static void Unit(int shop, int member)
         {
@@ -322,7 +322,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal(0m, m.GetCustomerByCodeCliAndCodeShopForAPI(204, 400020, 400021).card.card_balance);
         }
 
-        // ---- job 6: prospects ----
+        // ---- prospects ----
 
         [Fact]
         public void InsertProspects_adds_the_prospect_then_updates_it()
@@ -344,7 +344,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal(false, StandIn.Scalar(StandIn.Central, "SELECT prs_OrderNotCompleted FROM dbo.Prospects WHERE prs_ID5Web = 400060"));
         }
 
-        // ---- job 15: web-order customers ----
+        // ---- web-order customers ----
 
         [Fact]
         public void InsertOrUpdateOrderCustomer_then_GetOrderCustomerByID_and_ByIDExternal_read_it_back()

@@ -7,7 +7,7 @@ using static WcfDataLayer.Tests.CustomerTests;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Job 5: customer validation and web forms (keys 400000-499999).</summary>
+    /// <summary>Customer validation and web forms (keys 400000-499999).</summary>
     public class CustomerValidationTests
     {
         static object Field(string column, int shop, int code)

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Jobs 33 and 34: DataManagerMaestro on the central settings database (keys 3300-3499).</summary>
+    /// <summary>DataManagerMaestro on the central settings database (keys 3300-3499).</summary>
     public class MaestroTests
     {
         static void Franchise(int code, string connection, string b2b, bool manageCrm, char active, int iso)

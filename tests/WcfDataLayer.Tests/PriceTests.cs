@@ -6,7 +6,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Jobs 26 and 27: price lists, article id mapping, promotions and discounts, on rows seeded with ids 850000-899999.</summary>
+    /// <summary>Price lists, article id mapping, promotions and discounts, on rows seeded with ids 850000-899999.</summary>
     public class PriceTests
     {
         const int HomeList = 850001, OtherList = 850002, InactiveList = 850003, Shirt = 850001, Cleaning = 850001, Ironing = 850002, Folding = 850003;

@@ -8,7 +8,7 @@ using Xunit;
 namespace WcfDataLayer.Tests
 {
     /// <summary>
-    /// Jobs 10, 24, 25 and 28: reference data, shops (DataManagerWcfNS and the shop locator of
+    /// Reference data, shops (DataManagerWcfNS and the shop locator of
     /// DataManagerWebAPI), operators and day closings, on rows seeded with ids 800000-849999.
     /// </summary>
     public class ShopTests

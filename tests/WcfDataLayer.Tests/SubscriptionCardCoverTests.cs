@@ -5,7 +5,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Jobs 11, 13 and 14: subscriptions and prepayments, privilege cards, garment covers (keys 900000-999999).</summary>
+    /// <summary>Subscriptions and prepayments, privilege cards, garment covers (keys 900000-999999).</summary>
     public class SubscriptionCardCoverTests
     {
         static DataManagerWcfNS Manager(string connection = null)
@@ -33,7 +33,7 @@ namespace WcfDataLayer.Tests
                 type, client, card, shop, ticket, date, end, "Abo " + ticket, quantity, used, package, value, balance);
         }
 
-        // ---- job 11: subscriptions and prepayments ----
+        // ---- subscriptions and prepayments ----
 
         [Fact]
         public void Packages_and_their_consumptions_are_read_by_customer_or_card()
@@ -109,7 +109,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal("K900400", t.CodeCarte);
         }
 
-        // ---- job 13: privilege cards ----
+        // ---- privilege cards ----
 
         [Fact]
         public void A_replaced_card_goes_to_the_my5asec_update_lists_until_updated()
@@ -146,7 +146,7 @@ namespace WcfDataLayer.Tests
             Assert.DoesNotContain(m.GetClientPrivilegeCardmy5asecToUpdate(), c => c.cli_IDcliente == "900500");
         }
 
-        // ---- job 14: covers ----
+        // ---- covers ----
 
         [Fact]
         public void Covers_given_to_a_customer_are_read_by_either_id()

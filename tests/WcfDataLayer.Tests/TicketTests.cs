@@ -154,7 +154,7 @@ namespace WcfDataLayer.Tests
         }
     }
 
-    /// <summary>Jobs 19-21: ticket lists of a period, of a customer, and for the mobile app.</summary>
+    /// <summary>Ticket lists of a period, of a customer, and for the mobile app.</summary>
     public class TicketTests
     {
         public TicketTests()
@@ -162,7 +162,7 @@ namespace WcfDataLayer.Tests
             TicketSeed.Seed();
         }
 
-        // ---- job 19 ----
+        // ---- tickets of a period ----
 
         [Fact]
         public void GetListTicketsByDates_gives_each_ticket_with_its_pieces_services_discounts_and_payments()
@@ -241,7 +241,7 @@ namespace WcfDataLayer.Tests
             Assert.Empty(TicketSeed.Ids(TicketSeed.Manager().GetListTicketsByDatesStatusChange(day.AddDays(1), day.AddDays(2), new NTLog())));
         }
 
-        // ---- job 20 ----
+        // ---- tickets of a customer ----
 
         [Fact]
         public void GetListTicketsByCustomerName_gives_the_valid_tickets_of_customers_of_that_surname()
@@ -285,7 +285,7 @@ namespace WcfDataLayer.Tests
             Assert.Null(m.GetTurnoverTicketsByCCodeClient(699999, TicketSeed.Shop));
         }
 
-        // ---- job 21 ----
+        // ---- tickets for the mobile app ----
 
         [Fact]
         public void GetListTicketsByCodeClientCodeShopForAPPB2C_gives_orders_in_cents_with_store_items_and_payments()

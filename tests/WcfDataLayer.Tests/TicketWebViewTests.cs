@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WcfDataLayer.Tests
 {
-    /// <summary>Jobs 22 and 23: one ticket for the web view, and the customer notices, on the rows of <see cref="TicketSeed"/>.</summary>
+    /// <summary>One ticket for the web view, and the customer notices, on the rows of <see cref="TicketSeed"/>.</summary>
     public class TicketWebViewTests
     {
         public TicketWebViewTests()
@@ -12,7 +12,7 @@ namespace WcfDataLayer.Tests
             TicketSeed.Seed();
         }
 
-        // ---- job 22 ----
+        // ---- one ticket for the web view ----
 
         [Fact]
         public void GetTicket_and_GetClienteByCodigo_read_the_ticket_and_its_customer_or_give_null()
@@ -60,7 +60,7 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new short[] { 1, 2 }, m.GetTicketPecas(t).Select(p => p.tkp_NumeroItem));
         }
 
-        // ---- job 23 ----
+        // ---- customer notices ----
 
         [Theory]
         [InlineData(true, 'Z')]
