@@ -101,7 +101,7 @@ namespace WcfDataLayer.Tests
         }
 
         [Fact]
-        public void Job29_client_profile_by_name_code_and_card_in_its_shop()
+        public void Client_profile_by_name_code_and_card_in_its_shop()
         {
             var m = Manager();
 
@@ -129,7 +129,7 @@ namespace WcfDataLayer.Tests
         [InlineData("21234500042", 0)]   // neither ticket nor sublot
         [InlineData("0123450004A", 0)]   // not digits only
         [InlineData("", 0)]
-        public void Job29_client_profile_by_ticket_number(string number, int count)
+        public void Client_profile_by_ticket_number(string number, int count)
         {
             var found = Manager().GetCustomerB2BByTicketNumber(number, "zz");
             Assert.Equal(count, found.Count);
@@ -137,13 +137,13 @@ namespace WcfDataLayer.Tests
         }
 
         [Fact]
-        public void Job29_short_ticket_number_is_refused()
+        public void Short_ticket_number_is_refused()
         {
             Assert.Throws<ArgumentOutOfRangeException>(() => Manager().GetCustomerB2BByTicketNumber("0123", "ZZ"));
         }
 
         [Fact]
-        public void Job29_tag_of_a_client()
+        public void Tag_of_a_client()
         {
             var m = Manager();
             var tag = m.GetTag(Uniform, Client);
@@ -157,7 +157,7 @@ namespace WcfDataLayer.Tests
         }
 
         [Fact]
-        public void Job30_employee_profile_by_card_and_by_uniform()
+        public void Employee_profile_by_card_and_by_uniform()
         {
             var m = Manager();
 
@@ -181,7 +181,7 @@ namespace WcfDataLayer.Tests
         }
 
         [Fact]
-        public void Job30_profile_by_uniform_registers_an_unknown_standard_barcode()
+        public void Profile_by_uniform_registers_an_unknown_standard_barcode()
         {
             var m = Manager();
             Assert.Equal(Uniform, Assert.Single(m.GetCustomerProfileByUniforme(Uniform, 0, 0).employeeB2B.uniformes).barecode);
@@ -203,7 +203,7 @@ namespace WcfDataLayer.Tests
         [InlineData("H10-X", Employee, Article, "Invalid BarCode type")]
         [InlineData("1000001003", 1000099, Article, "Employee introuvable id=1000099")]
         [InlineData("1000001004", Employee, 1000099, "Article introuvable id=1000099")]
-        public void Job30_profile_by_uniform_refuses_without_writing(string barCode, int employee, int article, string message)
+        public void Profile_by_uniform_refuses_without_writing(string barCode, int employee, int article, string message)
         {
             var ex = Assert.ThrowsAny<Exception>(() => Manager().GetCustomerProfileByUniforme(barCode, employee, article));
             Assert.Equal(message, ex.Message);
@@ -212,7 +212,7 @@ namespace WcfDataLayer.Tests
         }
 
         [Fact]
-        public void Job30_proxi_list_has_active_employees_under_contract()
+        public void Proxi_list_has_active_employees_under_contract()
         {
             var m = Manager();
             var e = Assert.Single(m.GetEmployeeProxiList(Client));
@@ -223,7 +223,7 @@ namespace WcfDataLayer.Tests
         }
 
         [Fact]
-        public void Job31_older_lookups_through_procedures()
+        public void Older_lookups_through_procedures()
         {
             var m = Manager();
 
