@@ -2597,6 +2597,10 @@ namespace WcfDataLayer
 		{
 			get
 			{
+				if (serializing)
+				{
+					return null;
+				}
 				return this._cli_PasswordAPPB2C;
 			}
 			set

@@ -1069,11 +1069,10 @@ namespace WcfDataLayer
         }
 
         /// <summary>
-        /// The value is mapped and serialized as it is held in the field. No transformation happens
-        /// in this class on either path.
+        /// The value is mapped as it is held in the field. It is no DataMember, so it is not sent
+        /// to the service's clients.
         /// </summary>
         [Column(Storage = "_PasswordAPPB2C")]
-        [DataMember(Order = 66)]
         public string PasswordAPPB2C
         {
             get { return this._PasswordAPPB2C; }

@@ -168,17 +168,16 @@ namespace WcfDataLayer
             string stringConnection = "";
             try
             {
-                // The context is created before ConnectionStringMaestro is reassigned below. This
-                // call therefore still uses the earlier string, and the new one applies only to
-                // later calls.
-                DataMaestroDataContext DataMaestroDataContext = GetDataMaestroDataContext();
-
                 // These logins switch the shared connection string for the whole process, not just
                 // for this caller.
                 if (login == "FT_WS" || login == "LT_WS" || login == "CT_WS")
                     ConnectionStringMaestro = "Data Source=sqlhost1.example;Initial Catalog=DB_IDE_MAESTRO;User ID=sa;Password=<password>;TrustServerCertificate=True;";
                 if (login == "FS_WS" || login == "LS_WS" || login == "CS_WS")
                     ConnectionStringMaestro = "Data Source=sqlhost2.example;Initial Catalog=DB_IDE_Maestro;User ID=sa;Password=<password>;TrustServerCertificate=True;";
+
+                // The context is created after the switch above, so this login is checked on the
+                // server it selects.
+                DataMaestroDataContext DataMaestroDataContext = GetDataMaestroDataContext();
 
                 GetUserInfoMaestroLoginResult result = (from d in DataMaestroDataContext.GetUserInfoMaestroLogin(login, password)
                                                         select d).FirstOrDefault();

@@ -451,7 +451,7 @@ namespace WcfDataLayer {
                         // Quantity only accumulates when the row is a new line number with a
                         // positive price, so several services on one line do not multiply the
                         // piece count.
-                        if (qtyarc > 0 && numsep != t.tps_NumeroItem.Value && pricesrv > 0)
+                        if (qtyarc > 0 && numsep != t.tps_NumeroItem && pricesrv > 0)
                             item.quantity = item.quantity + qtyarc;
 
 

@@ -414,7 +414,7 @@ namespace WcfDataLayer
                         // Quantity is added to the existing item only when the lot line number
                         // changes and the row has a price. Extra services on the same line
                         // therefore don't inflate the item's quantity.
-                        if (quantity > 0 && numlignelot != dataRow.tps_NumeroItem.Value && price > 0)
+                        if (quantity > 0 && numlignelot != dataRow.tps_NumeroItem && price > 0)
                             items.quantity = items.quantity + quantity;
 
                         // Zero-price services are skipped unless the row belongs to an order

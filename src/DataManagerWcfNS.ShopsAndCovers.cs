@@ -356,9 +356,9 @@ namespace WcfDataLayer
                         }
                     }
 
-                    // Only special dates that are not earlier than the current time are kept. Each
+                    // Only special dates that are not earlier than today are kept. Each
                     // date is added once per shop, because the join repeats it on many rows.
-                    if (sh.DateExcep.HasValue && (DateTime.Compare((DateTime)sh.DateExcep, DateTime.Now) >= 0))
+                    if (sh.DateExcep.HasValue && (DateTime.Compare((DateTime)sh.DateExcep, DateTime.Today) >= 0))
                     {
                         if (temListExept.Where(dt => dt.DATE == sh.DateExcep.Value).FirstOrDefault() == null)
                             temListExept.Add(new NTSCHEDULEEXEPTION
@@ -435,7 +435,7 @@ namespace WcfDataLayer
                     }
                     // Same rule as on the first row: future or current dates only, and one entry
                     // per date.
-                    if (sh.DateExcep.HasValue && (DateTime.Compare((DateTime)sh.DateExcep, DateTime.Now) >= 0))
+                    if (sh.DateExcep.HasValue && (DateTime.Compare((DateTime)sh.DateExcep, DateTime.Today) >= 0))
                     {
                         if (temListExept.Where(dt => dt.DATE == sh.DateExcep.Value).FirstOrDefault() == null)
                             temListExept.Add(new NTSCHEDULEEXEPTION { DATE = sh.DateExcep.Value, DAY = new NTSCHEDULEDAY { CLOSED = sh.ClosedExcep, PERIOD1OPEN = FormateHours(sh.Periode1OpenExcep), PERIOD1CLOSE = FormateHours(sh.Periode1CloseExcep), PERIOD2OPEN = FormateHours(sh.Periode2OpenExcep), PERIOD2CLOSE = FormateHours(sh.Periode2CloseExcep) } });

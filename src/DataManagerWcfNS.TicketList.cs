@@ -144,9 +144,9 @@ namespace WcfDataLayer
                         ntg.TOTALNUMBERPRODUCTS = itmtck.tck_TotalProdutos;
                         ntg.TOTALPRICEORIGINAL = ntg.TOTALPRICEORIGINAL + itmtck.tck_ValorTotalProdutos;
                     }
-                    // The ticket price is set only when the services value is positive. Otherwise
-                    // it keeps its default.
-                    if (itmtck.tck_ValorTotalServicos > 0)
+                    // The ticket price is set when the services or products value is positive.
+                    // Otherwise it keeps its default.
+                    if (itmtck.tck_ValorTotalServicos > 0 || itmtck.tck_ValorTotalProdutos > 0)
                     {
                         ntg.TOTALPRICETICKET = itmtck.tck_ValorTotalServicos + itmtck.tck_ValorTotalProdutos;
                     }
@@ -367,7 +367,7 @@ namespace WcfDataLayer
                   
                     // A repeated row for the same article adds its quantity only when it comes
                     // from a different item number and carries a price.
-                    if (quantity > 0 && numItem!=itmtck.tps_NumeroItem.Value && price_service>0)
+                    if (quantity > 0 && numItem!=itmtck.tps_NumeroItem && price_service>0)
                         ndet.QUANTITY = ndet.QUANTITY+quantity;
                     // Rows with no price become a service line only for products marked "O".
                     // Otherwise they add nothing but occupancy.

@@ -171,9 +171,9 @@ namespace WcfDataLayer
                         tck.TOTALPRICEORIGINAL += a.tck_ValorTotalProdutos;
                     }
 
-                    // TOTALPRICETICKET is set from services plus products only when the service
-                    // value is positive. Otherwise it holds just the rounding, if there is one.
-                    if (a.tck_ValorTotalServicos > 0)
+                    // TOTALPRICETICKET is set from services plus products when either value is
+                    // positive. Otherwise it holds just the rounding, if there is one.
+                    if (a.tck_ValorTotalServicos > 0 || a.tck_ValorTotalProdutos > 0)
                     {
                         tck.TOTALPRICETICKET = a.tck_ValorTotalServicos + a.tck_ValorTotalProdutos;
                     }
@@ -395,9 +395,9 @@ namespace WcfDataLayer
                         tck.TOTALNUMBERARTICLES += a.qtyBag.Value - 1;
                     }
 
-                    // Quantity is added only for a new item number with a positive price.
-                    // tps_NumeroItem must have a value here, or .Value throws.
-                    if (qte > 0 && thelLigneHereBefore != a.tps_NumeroItem.Value && tpsValeurTotalPourCetArticleMontantPayant > 0)
+                    // Quantity is added only for a new item number with a positive price; a
+                    // row without an item number counts as a new one.
+                    if (qte > 0 && thelLigneHereBefore != a.tps_NumeroItem && tpsValeurTotalPourCetArticleMontantPayant > 0)
                         td.QUANTITY = td.QUANTITY + qte;
 
 

@@ -344,7 +344,7 @@ namespace WcfDataLayer
                         // The last-update date is formatted with the same pattern as the schedule
                         // hours.
                         if (sh.uni_DateUpdate != null)
-                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
 
                         // The French labels from the row are the defaults. Each is replaced below
                         // only when a translation exists for the requested language.
@@ -415,10 +415,8 @@ namespace WcfDataLayer
                         // A special day needs both a date and an open or closed flag.
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            // Only dates from now on are kept. The comparison uses the current
-                            // time of day, so a date stored at midnight today already counts as
-                            // past once the day has started.
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            // Only dates from today on are kept.
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 // Exception rows repeat for every service and weekday of the shop.
                                 // Matching on the date keeps one entry per date.
@@ -518,7 +516,7 @@ namespace WcfDataLayer
                         }
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -638,8 +636,9 @@ namespace WcfDataLayer
            
 
             // The last shop is never flushed inside the loop because no row follows it, so it is
-            // added here. Its price list goes through the same cache check as inside the loop.
-            if (store.Count == 0 || store.Count != ShopWebAPIResult.Count)
+            // added here. Its price list goes through the same cache check as inside the loop. With
+            // no rows, shopcurrentId is still 0 and there is no shop to add.
+            if (shopcurrentId != 0 && (store.Count == 0 || store.Count != ShopWebAPIResult.Count))
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
@@ -898,7 +897,7 @@ namespace WcfDataLayer
 
 
                         if (sh.uni_DateUpdate != null)
-                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
 
                         categoryname = sh.LibelleCategoryFR;
                         subcategoryname = sh.LibelleSubCategoryFR;
@@ -959,7 +958,7 @@ namespace WcfDataLayer
                         // Future-or-now exception dates only, with one entry per date.
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -1051,7 +1050,7 @@ namespace WcfDataLayer
                         }
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -1165,7 +1164,7 @@ namespace WcfDataLayer
 
 
             // Adds the shop still open after the last row, with the same price-list check.
-            if (store.Count == 0 || store.Count != ShopWebAPIResult.Count)
+            if (shopcurrentId != 0 && (store.Count == 0 || store.Count != ShopWebAPIResult.Count))
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
@@ -1418,7 +1417,7 @@ namespace WcfDataLayer
 
 
                         if (sh.uni_DateUpdate != null)
-                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
 
                         categoryname = sh.LibelleCategoryFR;
                         subcategoryname = sh.LibelleSubCategoryFR;
@@ -1478,7 +1477,7 @@ namespace WcfDataLayer
                         // Only present or future special days, with one entry per date.
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -1568,7 +1567,7 @@ namespace WcfDataLayer
                         }
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -1681,7 +1680,7 @@ namespace WcfDataLayer
 
 
             // Adds the final shop that no later row closed.
-            if (store.Count == 0 || store.Count != ShopWebAPIResult.Count)
+            if (shopcurrentId != 0 && (store.Count == 0 || store.Count != ShopWebAPIResult.Count))
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
@@ -1955,7 +1954,7 @@ namespace WcfDataLayer
 
 
                         if (sh.uni_DateUpdate != null)
-                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                            s.updateTime = sh.uni_DateUpdate.Value.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
 
                         categoryname = sh.LibelleCategoryFR;
                         subcategoryname = sh.LibelleSubCategoryFR;
@@ -2018,7 +2017,7 @@ namespace WcfDataLayer
                         // Only present or future special days, with one entry per date.
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -2113,7 +2112,7 @@ namespace WcfDataLayer
                         }
                         if (sh.DateExcep != null && sh.ClosedExcep != null)
                         {
-                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Now) >= 0)
+                            if (DateTime.Compare(sh.DateExcep.Value, DateTime.Today) >= 0)
                             {
                                 if (SLScheduleExceptionString.Where(dt => dt.date == sh.DateExcep.Value).FirstOrDefault() == null)
 
@@ -2227,7 +2226,7 @@ namespace WcfDataLayer
 
             // Adds the final shop. The price list is loaded here whatever GetCategory is, but
             // categories are attached only when requested.
-            if (store.Count == 0 || store.Count != ShopWebAPIResult.Count)
+            if (shopcurrentId != 0 && (store.Count == 0 || store.Count != ShopWebAPIResult.Count))
             {
                 s.servicesOffered = SLOfferedService;
                 s.schedule.special = SLScheduleExceptionString;
@@ -2371,17 +2370,16 @@ namespace WcfDataLayer
                         art.defaultService.tax.taxRate = float.Parse(t.TAXRATE.ToString());
                         art.defaultService.tax.taxAmount = t.TAX;
                         art.defaultService.tax.currency = iCurrency;
-                        // These three are read with .Value without a null check. A default-service
-                        // row with no DISPLAY, MOBILESORT or IDEXCLUSION throws, and the exception
-                        // is rethrown to the caller.
-                        art.defaultService.display = t.DISPLAY.Value;
-                        art.defaultService.ordering = t.MOBILESORT.Value;
+                        // As for the extra services, a missing display, sort or exclusion value
+                        // falls back to false or 0.
+                        art.defaultService.display = t.DISPLAY ?? false;
+                        art.defaultService.ordering = t.MOBILESORT ?? 0;
                         // Service types: 0 for the default service of an article, 1 for mandatory
                         // extras, 2 for optional extras.
                         art.defaultService.serviceType = 0;
                         art.defaultService.imageURL = "";
 
-                        art.defaultService.idExclusion = t.IDEXCLUSION.Value;
+                        art.defaultService.idExclusion = t.IDEXCLUSION ?? 0;
 
                     }
 
@@ -2510,7 +2508,7 @@ namespace WcfDataLayer
             DateTime d = DateTime.Now;
      
             d = new DateTime(d.Year, d.Month, d.Day, int.Parse(hour.Substring(0, 2)), int.Parse(hour.Substring(2, 2)), 0);
-            return d.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+            return d.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
         }
 
         /// <summary>
@@ -2531,7 +2529,7 @@ namespace WcfDataLayer
                 // "0000" means no hour and gives the current UTC time.
                 if (hour == "0000")
 
-                    return d.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                    return d.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
 
                 dgmt = d.ToUniversalTime();
                 // The FR default is overwritten by the lookup on the next line. A country missing
@@ -2578,16 +2576,16 @@ namespace WcfDataLayer
                     else
                        d = new DateTime(d.Year, d.Month, d.Day, int.Parse(hour.Substring(0, 2)) + diff, int.Parse(hour.Substring(2, 2)), 0);
 
-                    return d.ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                    return d.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
 
                 }
                 else
-                    return d.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                    return d.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
             }
             catch(Exception ex)
             {
                 log.TraceException(ex);
-                return d.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.sssZ");
+                return d.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
             }
 
         }

@@ -55,6 +55,7 @@ namespace WcfDataLayer.Tests
             StandIn.Exec(StandIn.Central, "INSERT INTO dbo.CartaoCliente (ccl_CodigoBarras, ccl_IDCliente, ccl_DataVencimento, ccl_SaldoCredito) "
                 + "VALUES ('H5K5000011', 'H5C5000011', @p0, 12.5)", new DateTime(2031, 6, 30));
             Package("H5C5000011", "H5K5000011");
+            StandIn.Exec(StandIn.Central, "UPDATE dbo.Cliente SET cli_PasswordAPPB2C = 'pw5000011' WHERE cli_IDCliente = 'H5C5000011'");
 
             var byName = DataManagerCRM.ListCustomerCRM(new paramsCRM { CodeShop = "H5S500001", Name = "Mart", Firstname = "" }, Log);
             var byFirstname = DataManagerCRM.ListCustomerCRM(new paramsCRM { CodeShop = "H5S500001", Firstname = "Lou" }, Log);
@@ -73,6 +74,8 @@ namespace WcfDataLayer.Tests
             Assert.True(martin.Subcription);
             Assert.False(martin.Prepayment);
             Assert.False(byName[0].Subcription);
+            // The app password stays out of what the service sends.
+            Assert.DoesNotContain("pw5000011", StandIn.Serialize(martin));
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace WcfDataLayer.Tests
     /// </summary>
     public class ShopTests
     {
-        const int ShopA = 800001, ShopB = 800002, ShopC = 800003, ShopD = 800004, Country = 800001, PriceList = 800101, PriceListB = 800102;
+        const int ShopA = 800001, ShopB = 800002, ShopC = 800003, ShopD = 800004, ShopE = 800005, Country = 800001, PriceList = 800101, PriceListB = 800102;
         const string Lang = "enGB";
         static readonly DateTime Closing = new DateTime(2021, 3, 4);
         static bool seeded;
@@ -66,8 +66,8 @@ namespace WcfDataLayer.Tests
             Insert("EmpresaLoja", "eml_CodigoEmpresa", 800002, "eml_CodigoTabelaPrecoServico", PriceListB);
             Shop(ShopD, "H8-D", "Zurich", '1', "47.37", "8.54", 800002);
 
-            // Shop A offers two services in a subcategory and one without; open Monday, closed Sunday; one
-            // special date to come and one past.
+            // Shop A offers two services in a subcategory and one without; open Monday, closed Sunday; special
+            // dates to come, today and past.
             Insert("CategoryShop", "IDCategory", 800001, "LibelleCategoryFR", "Pressing", "LibelleCategoryUK", "Dry cleaning");
             Insert("SubCategoryShop", "IDSubCategory", 800001, "IDCategory", 800001, "LibelleSubCategoryFR", "Chemises", "LibelleSubCategoryUK", "Shirts");
             Insert("ServicesShop", "IDService", 800001, "IDSubCategory", 800001, "ServiceFR", "Nettoyage", "ServiceUK", "Cleaning", "Picto", "n.png");
@@ -81,7 +81,7 @@ namespace WcfDataLayer.Tests
             Insert("ScheduleShop", "sch_UniCodigo", ShopA, "DayID", 7, "Periode1OpenSchedule", "0000", "Periode1CloseSchedule", "0000",
                 "Periode2OpenSchedule", "0000", "Periode2CloseSchedule", "0000", "ClosedSchedule", true);
             Insert("ScheduleShop", "sch_UniCodigo", ShopB, "DayID", 6, "ClosedSchedule", true);   // closed, no hours
-            foreach (var days in new[] { 10, -10 })
+            foreach (var days in new[] { 10, 0, -10 })
                 Insert("ScheduleExceptionShop", "sce_UniCodigo", ShopA, "DateExcep", DateTime.Today.AddDays(days), "Periode1OpenExcep", "1000",
                     "Periode1CloseExcep", "1300", "Periode2OpenExcep", "0000", "Periode2CloseExcep", "0000", "ClosedExcep", false);
             foreach (var (column, id, type, text) in new[] { ("adl_IDserviceShop", 800001, 0, "Cleaning EN"), ("adl_IDCategory", 800001, 0, "Dry cleaning EN"),
@@ -105,6 +105,13 @@ namespace WcfDataLayer.Tests
                 "tsi_Valor", 4m, "tsi_ServicoPadrao", "1", "tsi_TipoMedida", "U", "tsi_Mobile", true, "tsi_MobileOrdem", 1, "tsi_Exclusion", false,
                 "tsi_MobileCategory", 800102);
             Insert("Traducao", "tra_Tipo", "CAT", "tra_Codigo", 800102, "tra_Idioma", Lang, "tra_Texto", "Linen EN");
+            // Shop E's price list: the shirt's default service has no display flag.
+            Insert("Pais", "pai_Codigo", 800003, "pai_CodigoDDI", 34, "pai_Nome", "Pays H7", "pai_Ativo", "1", "pai_CodigoEmpresaloja", 800003, "pai_CodigoISO", "Z8");
+            Insert("EmpresaLoja", "eml_CodigoEmpresa", 800003, "eml_CodigoTabelaPrecoServico", 800103);
+            Shop(ShopE, "H8-E", "Vieux-Port", '1', "43.30", "5.37", 800003);
+            Insert("TabelaPrecoServico", "tps_Codigo", 800103, "tps_CodigoEmpresaLoja", 800003, "tps_Nome", "Tarifs H7", "tps_Ativo", "1", "tps_TaxaImposto", 20m);
+            Insert("TabelaPrecoServicoItem", "tsi_CodigoTabelaPrecoServico", 800103, "tsi_CodigoServico", 800101, "tsi_CodigoPeca", 800101,
+                "tsi_Valor", 5m, "tsi_ServicoPadrao", "1", "tsi_TipoMedida", "U", "tsi_MobileOrdem", 1, "tsi_Exclusion", false, "tsi_MobileCategory", 800101);
             seeded = true;
         }
 
@@ -172,9 +179,9 @@ namespace WcfDataLayer.Tests
             Assert.Equal("19H00", a.SCHEDULE.MONDAY.PERIOD2CLOSE);
             Assert.True(a.SCHEDULE.SUNDAY.CLOSED);
             Assert.Null(a.SCHEDULE.TUESDAY);
-            // Only the special date to come is kept.
-            Assert.Equal(DateTime.Today.AddDays(10), a.SCHEDULE.SPECIAL.Single().DATE);
-            Assert.Equal("10H00", a.SCHEDULE.SPECIAL.Single().DAY.PERIOD1OPEN);
+            // Only the special dates from today on are kept.
+            Assert.Equal(new[] { DateTime.Today, DateTime.Today.AddDays(10) }, a.SCHEDULE.SPECIAL.Select(d => d.DATE).OrderBy(d => d));
+            Assert.All(a.SCHEDULE.SPECIAL, d => Assert.Equal("10H00", d.DAY.PERIOD1OPEN));
             Assert.Equal("Thanks EN", a.TESTIMONYMANAGERLANG.Single().TRADUCTION);
             Assert.Equal("Good EN", a.TCUSTOMERSOPINIONLANG.Single().TRADUCTION);
         }
@@ -204,14 +211,14 @@ namespace WcfDataLayer.Tests
             Assert.Equal("0102030405", store.phone);
             Assert.Equal("Thanks EN", store.testimonyManager);
             Assert.Equal("Good EN", store.customersOpinion);
-            Assert.StartsWith("2021-05-06T07:08:09", store.updateTime);
+            Assert.Equal("2021-05-06T07:08:09.000Z", store.updateTime);
             Assert.Equal("Cleaning EN", store.servicesOffered.Single(s => s.id == 800001).description);
             Assert.Equal("Retouche", store.servicesOffered.Single(s => s.id == 800002).description);
             // Both services of category 800001 carry its translation.
             Assert.Equal(new[] { "Dry cleaning EN", "Dry cleaning EN" }, store.servicesOffered.Where(s => s.id != 800002).Select(s => s.category));
-            Assert.Contains("T09:00:00", store.schedule.monday.Period1Open);
+            Assert.EndsWith("T09:00:00.000Z", store.schedule.monday.Period1Open);
             Assert.True(store.schedule.sunday.closed);
-            Assert.Single(store.schedule.special);
+            Assert.Equal(new[] { DateTime.Today, DateTime.Today.AddDays(10) }, store.schedule.special.Select(d => d.date).OrderBy(d => d));
             var category = store.categories.Single(c => c.id == 800101);
             var article = category.articles.Single();
             Assert.Equal("Shirt EN", article.description);
@@ -219,6 +226,18 @@ namespace WcfDataLayer.Tests
             Assert.Equal(350, article.defaultService.price.amount);
             Assert.Equal(58, article.defaultService.price.taxAmount);
             Assert.Equal(20f, article.defaultService.price.taxRate);
+        }
+
+        [Fact]
+        public void Shop_locator_gives_no_shop_for_an_unknown_code_or_an_empty_radius_and_hides_a_default_service_without_display_flag()
+        {
+            var api = WebApi();
+
+            Assert.Empty(api.GetShopByCode(StandIn.Central, Lang, new NTLog(), "H8-NONE"));
+            Assert.Empty(api.GetShopsBylatAndlonWithLimit(StandIn.Central, Lang, new NTLog(), 5, "0.00", "0.00", 1m));
+            var service = api.GetShopByCode(StandIn.Central, Lang, new NTLog(), "H8-E").Single().categories.Single().articles.Single().defaultService;
+            Assert.Equal(500, service.price.amount);
+            Assert.False(service.display);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
@@ -64,6 +65,16 @@ namespace WcfDataLayer.Tests
                 cn.Open();
                 object v = cmd.ExecuteScalar();
                 return v == DBNull.Value ? null : v;
+            }
+        }
+
+        /// <summary>The XML that the service's DataContractSerializer sends for the value.</summary>
+        public static string Serialize(object value)
+        {
+            using (var ms = new MemoryStream())
+            {
+                new DataContractSerializer(value.GetType()).WriteObject(ms, value);
+                return Encoding.UTF8.GetString(ms.ToArray());
             }
         }
 

@@ -82,7 +82,7 @@ namespace WcfDataLayer.Tests
                 Insert("Cliente", "cli_CodigoLoja", shop, "cli_Codigo", code, "cli_Nome", name, "cli_Sobrenome", surname, "cli_IDSDS", "SDS600",
                     "cli_IDCliente", "C" + code, "cli_Telefone", "0600000" + (code % 1000).ToString("000"), "cli_DDD", "06", "cli_EMail", name + "@h6.test",
                     "cli_EnviarSMS", sms, "cli_NaoEnviarEMail", noMail, "cli_CodigoTitulo", 600001, "cli_Ranking", "A", "cli_DataCadastramento", Day,
-                    "cli_DataUltimaVisita", Day, "cli_Ativo", "1", "cli_Pais", 600250, "cli_Phenix", false);
+                    "cli_DataUltimaVisita", Day, "cli_Ativo", "1", "cli_Pais", 600250, "cli_Phenix", false, "cli_PasswordAPPB2C", "pw" + code);
 
             Insert("Peca", "pea_Codigo", 600001, "pea_Nome", "Chemise600", "pea_CodigoUniversal", "UC600001", "pea_TipoArtigo", "N");
             Insert("Peca", "pea_Codigo", 600002, "pea_Nome", "Pantalon600", "pea_CodigoUniversal", "UC600002", "pea_TipoArtigo", "N");
@@ -186,7 +186,7 @@ namespace WcfDataLayer.Tests
             // A ticket of products only is listed too; the issuing operator is the one of the ticket's shop.
             var b = list.Single(x => x.IDTICKET == 600108);
             Assert.Equal(new[] { "Housse600:P600002:1" }, b.DETAILSTICKET.Select(d => d.TITLEARTICLE + ":" + d.UCARTICLE + ":" + d.QUANTITY));
-            Assert.Equal(4.00m, b.TOTALPRICE);
+            Assert.Equal(new[] { 4.00m, 4.00m }, new[] { b.TOTALPRICE, b.TOTALPRICETICKET });
             Assert.Equal(new[] { "Marc600", "Marc600", null }, new[] { t, b, list.Single(x => x.IDTICKET == 600201) }.Select(x => x.OPERATORCREATE));
             Assert.All(t.DETAILSTICKET, d => Assert.All(d.NTARTICLESERVICELIST, s => Assert.Equal(d.ID, s.IDART)));
             // The payment without a form of payment is the shop's prepayment, named in the shop's language.
@@ -274,6 +274,8 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new object[] { 18.60m, STATUSTICKET.NewTicket, "40|41|42", 2 }, new object[] { t.TOTALPRICE, t.STATUS, t.PRODUCTIONSLOTS, t.PAYMENTSTICKET.Count });
             Assert.Equal(STATUSTICKET.ReadyForDelivery, list[1].STATUS);
             Assert.Equal(7m, list.Last().PAYMENTSTICKET.Single().PAYMENTAMOUNT);
+            // A ticket of products only is worth its products.
+            Assert.Equal(4.00m, TicketSeed.Manager().GetListTicketsByCodeClientCodeShopWithDiscountLigne(600003, TicketSeed.Shop).Single().TOTALPRICETICKET);
         }
 
         [Fact]

@@ -23,7 +23,10 @@ namespace WcfDataLayer.Tests
             Assert.Equal(new object[] { 600101, 15m, "40" }, new object[] { t.tck_Numero, t.tck_ValorTotalServicos, t.tck_Posicao });
             Assert.Equal("Jeanne", t.Cliente.cli_Nome);
             Assert.Null(m.GetTicket(TicketSeed.Shop, 1, 699999));
-            Assert.Equal("Quenouille600", m.GetClienteByCodigo(TicketSeed.Customer, TicketSeed.Shop).cli_Sobrenome);
+            var customer = m.GetClienteByCodigo(TicketSeed.Customer, TicketSeed.Shop);
+            Assert.Equal("Quenouille600", customer.cli_Sobrenome);
+            // The app password stays out of what the service sends.
+            Assert.DoesNotContain("pw600", StandIn.Serialize(customer));
             Assert.Null(m.GetClienteByCodigo(TicketSeed.Customer, TicketSeed.OtherShop));
         }
 
